@@ -1,0 +1,26 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace GardenorApiService.Entity.Result
+{
+    /// <summary>
+    /// 接続情報設定 戻り値クラス
+    /// </summary>
+    [DataContract()]
+    public class SetConnectionConditionResultArgs : ApiArgsBase
+    {
+        /// <summary>
+        /// 接続種別名称
+        /// </summary>
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        [XmlElement(ElementName = "name")]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// 最大通信数
+        /// </summary>
+        [DataMember(Name = "maxNum", EmitDefaultValue = false)]
+        [XmlElement(ElementName = "maxNum")]
+        public double? MaxNum { get; set; }
+    }
+}
