@@ -35,7 +35,7 @@ namespace CS_MODULE
 			m_bSuccess = true;
 
 			// Load the Broker.
-			hModule = LoadLibrary(AppDomain.CurrentDomain.BaseDirectory + "eVbBroker.dll");
+			hModule = LoadLibrary(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "eVbBroker.dll"));
 
 			// If the broker cannot be loaded, every field keeps its default (null paths, zero IDs)
 			// and GetBrokerSuccess reports failure.
