@@ -208,7 +208,7 @@ namespace QuaneVex.Business
             else
             {
                 var filePath = this.CreateMergedFilePath(copiedFileInfoList.First().Name, copiedFileInfoList.Last().Name);
-                FileUtils.MergeFileContents(copiedFileInfoList, filePath, leaveOriginalFileName: true);
+                FileUtils.MergeFileContents(copiedFileInfoList, filePath, insertNewLine: true);
 
                 targetFileInfo = new FileInfo(filePath);
             }

@@ -29,7 +29,7 @@ namespace QuaneVex.Business
 
         private Task asyncTask;
 
-        private static readonly string HASH_SALT = "YOUR_HASH_SALT";
+        private static readonly string HASH_SALT = "<TAMPER_HASH_SALT>";
         #endregion
 
         #region コンストラクタ

@@ -718,7 +718,7 @@ namespace QuaneVex.Business
                 // Increment post error count.
                 if (increment) {
                     // Only counted attempts increase. A 401 leaves the count unchanged.
-                    updatedRecord.RequestAttempts = updatedRecord.RequestAttempts + 1;
+                    updatedRecord.RequestAttempts = (short)(updatedRecord.RequestAttempts + 1);
                 }
 
                 databaseContext.SaveChanges();

@@ -59,14 +59,19 @@ namespace QuaneVex.Common.Constant
 
 		public static class TaskStatus
 		{
-			public const ushort STOPED = 0;
-			public const ushort STARTED = 1;
+			public const ushort Stopped = 0;
+			public const ushort Running = 1;
+		}
+
+		public static class TimeUnitConvFactor
+		{
+			public const int SecondToMillisecond = 1000;
 		}
 
 		public static class ControlMode
 		{
-			public const ushort ABORT = 0;
-			public const ushort EXECUTE = 1;
+			public const ushort OFF = 0;
+			public const ushort ON = 1;
 		}
 
 		///<summary>履歴に記録する内容の種類</summary>

@@ -17,9 +17,7 @@ namespace QuaneVex.Common.Manager
         /// </summary>
         public NetworkManager()
         {
-            iNetworkListManager = (NetworkListManager)Activator.CreateInstance(
-                Marshal.GetTypeFromCLSID(new Guid("DCB00C01-570F-4A9B-8D69-199FDBA5723B"))
-            );
+            iNetworkListManager = new NetworkListManager();
             Guid guid = typeof(INetworkListManagerEvents).GUID;
             ((IConnectionPointContainer)iNetworkListManager).FindConnectionPoint(ref guid, out connectionPoint);
             // The cookie is kept so Dispose can unsubscribe; without Unadvise the COM object keeps
