@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using ValneRio.Extractor.OperationFFD.TSS3.Common;
 
 namespace ValneRio
 {
@@ -41,7 +42,7 @@ namespace ValneRio
         /// <summary>
         /// CSVファイルが格納されているフォルダ情報のフォーマット文字列です。
         /// </summary>
-        private static readonly string FOLDER_NAME = Resources.DIRNAME_VCH + @"\" + Resources.DIRNAME_VCH_ADS;
+        private static readonly string FOLDER_NAME = Path.Combine(Resources.DIRNAME_VCH, Resources.DIRNAME_VCH_ADS);
 
         /// <summary>
         /// 指定された診断ログファイルのパスから、ADS-DDRの抽出処理の実装クラスを呼び出します。
@@ -204,7 +205,7 @@ namespace ValneRio
                     if (line.StartsWith(RES_FRAME_NUMBER_LOG))
                     {
                         // 前回取得ブロック出力処理
-                        if (!IsOutputTempFile(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode), dataSet, out limitString))
+                        if (!IOUtil.OutputLog(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode), dataSet, out limitString))
                         {
                             warningMessage.AppendLine(string.Format(Resources.INFO_ADSDDR_012, roBCode, limitString));
                         }
@@ -231,7 +232,7 @@ namespace ValneRio
                         // The rest of the line is split into eight-character frame numbers. A RoB
                         // code that appears twice makes Add throw, and that exception is not
                         // caught in this method.
-                        frameNumberListWithRoBCode.Add(newRoBCode, CreateIDListSeparatedAnyNumber(framesetTemp, 8));
+                        frameNumberListWithRoBCode.Add(newRoBCode, StringUtil.SplitByVariableLength(framesetTemp, 8));
                         roBCode = newRoBCode;
                     }
                     // DID取得レスポンスの場合はリスト追加
@@ -302,7 +303,7 @@ namespace ValneRio
                     }
                 }
                 // RoBコード取得を迎えたら、最終を取得として、warningを返す。
-                if (!IsOutputTempFile(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode), dataSet, out limitString))
+                if (!IOUtil.OutputLog(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode), dataSet, out limitString))
                 {
                     warningMessage.AppendLine(string.Format(Resources.INFO_ADSDDR_012, roBCode, limitString));
                 }
@@ -479,7 +480,7 @@ namespace ValneRio
                     if (line.StartsWith(RES_FRAME_NUMBER_LOG))
                     {
                         // 前回取得ブロック出力処理
-                        if (!IsOutputTempFile(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode), dataSet, out limitString))
+                        if (!IOUtil.OutputLog(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode), dataSet, out limitString))
                         {
                             warningMessage.AppendLine(string.Format(Resources.INFO_ADSDDR_012, roBCode, limitString));
                         }
@@ -542,7 +543,7 @@ namespace ValneRio
                                 if (newFrameNumber.StartsWith(TRIGGER_POINT_CONSTANT) &&
                                     IsCheckMultiTriggerInfo(newRoBCode, newFrameNumber, getDidList, firstTriggerInfoList, out firstTriggerRoBCode))
                                 {
-                                    if (!IsOutputTempFile(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, firstTriggerRoBCode),
+                                    if (!IOUtil.OutputLog(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, firstTriggerRoBCode),
                                         new StringBuilder().AppendLine(line), out limitString))
                                     {
                                         // The message uses the block's RoB code, even though the
@@ -570,7 +571,7 @@ namespace ValneRio
                 }
 
                 // 最終ブロック取得要求に応じて、取得ブロック処理を追加
-                if (!IsOutputTempFile(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode), dataSet, out limitString))
+                if (!IOUtil.OutputLog(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode), dataSet, out limitString))
                 {
                     warningMessage.AppendLine(string.Format(Resources.INFO_ADSDDR_012, roBCode, limitString));
                     return RetVal;
@@ -845,7 +846,7 @@ namespace ValneRio
                     extractorDataListTemp.Add(extractorData);
 
                     string retLimit;
-                    if (!IsOutputTempFile(string.Format(tempPath + TEMP_FILE_PATH_SHARD_PRAM, roBCode),
+                    if (!IOUtil.OutputLog(string.Format(tempPath + TEMP_FILE_PATH_SHARD_PRAM, roBCode),
                                           sharedParameterAllLines, out retLimit))
                     {
                         warningMessageTemp.AppendLine(string.Format(Resources.INFO_ADSDDR_015, roBCode, retLimit));

@@ -30,7 +30,7 @@ namespace ValneRio
         /// <summary>
         /// ADSごとの使用ビット表のリスト。
         /// </summary>
-        private static readonly Dictionary<string, ADSDetailBitAssignInfo> DetailInfoList;
+        private static readonly Dictionary<string, ADSDetailBitAssignInfo> DetailInfoList = new Dictionary<string, ADSDetailBitAssignInfo>();
 
         /// <summary>
         /// ADSの詳細情報を取得する。

@@ -72,7 +72,7 @@ namespace ValneRio
 
         public ADSDisplayDetailInfo(string dataName,
                                     ADSDetailBitAssignInfo detailDataID,
-                                    int point)
+                                    int point = 0)
         {
             // A null detailDataID throws NullReferenceException at the first property read below.
             DataName = dataName;

@@ -1,7 +1,6 @@
 #region Includes
 
 using System.Windows.Forms;
-using C1.Win.C1Chart;
 
 #endregion
 

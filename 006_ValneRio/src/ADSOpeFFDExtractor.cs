@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using ValneRio.Extractor.OperationFFD.TSS3.Common;
 using System.IO;
 using System.Windows.Forms;
 
@@ -12,7 +13,7 @@ namespace ValneRio
         /// <summary>
         /// FFD(お気に入り)ログの仕様No分割ファイルを格納するフォルダ名
         /// </summary>
-        private static readonly string FOLDER_NAME = Properties.Resources.DIRNAME_FFD + @"\" + Properties.Resources.DIRNAME_FFD_ADS;
+        private static readonly string FOLDER_NAME = Path.Combine(Properties.Resources.DIRNAME_FFD, Properties.Resources.DIRNAME_FFD_ADS);
 
         /// <summary>
         /// 分割ファイルパス.
@@ -159,7 +160,7 @@ namespace ValneRio
                     {
                         // 直前までに格納したログを出力
                         string errorStatus;
-                        if (!IsOutputTempFile(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode),
+                        if (!IOUtil.OutputLog(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode),
                                               divideFileContent, out errorStatus))
                         {
                             // 記録方式(ロボットコード)ディレクトリ配下ファイルが上限を超えた場合、警告を出力し、次に進む
@@ -186,7 +187,7 @@ namespace ValneRio
                             }
                             else
                             {
-                                frameNumberListWithRoBCode.Add(robCode, CreateIDListSeparatedAnyNumber(frameNumber, 8));
+                                frameNumberListWithRoBCode.Add(robCode, StringUtil.SplitByVariableLength(frameNumber, 8));
                                 // セットカウンタを初期化
                                 setCounter = 0;
 
@@ -271,7 +272,7 @@ namespace ValneRio
 
                 // 直前までに格納したログを出力
                 string errorStatusFinally;
-                if (!IsOutputTempFile(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode),
+                if (!IOUtil.OutputLog(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode),
                                       divideFileContent, out errorStatusFinally))
                 {
                     warningMessage.AppendLine(String.Format(Properties.Resources.INFO_ADSFFD_012, roBCode, errorStatusFinally));
@@ -413,7 +414,7 @@ namespace ValneRio
                     {
                         // 直前までに格納したログを出力
                         string errorStatus;
-                        if (!IsOutputTempFile(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode),
+                        if (!IOUtil.OutputLog(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode),
                                               divideFileContent, out errorStatus))
                         {
                             // 記録方式(ロボットコード)ディレクトリ配下ファイルが上限を超えた場合、警告を出力し、次に進む
@@ -483,7 +484,7 @@ namespace ValneRio
                                     {
                                         // 記録方式(ロボットコード)／仕様No.(記録フレーム番号)に関連しない[トリガ発生点]は１回目のトリガ側に寄せる
                                         string errorStatus;
-                                        if (!IsOutputTempFile(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, firstTriggerRoBCode), new StringBuilder().AppendLine(buffer), out errorStatus))
+                                        if (!IOUtil.OutputLog(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, firstTriggerRoBCode), new StringBuilder().AppendLine(buffer), out errorStatus))
                                         {
                                             // 記録方式(ロボットコード)ディレクトリ配下ファイルが上限を超えた場合、警告を出力し、次に進む
                                             warningMessage.AppendLine(String.Format(Properties.Resources.INFO_ADSFFD_012, roBCode, errorStatus));
@@ -513,7 +514,7 @@ namespace ValneRio
 
                 // 残りを出力
                 string errorStatusFinally;
-                if (!IsOutputTempFile(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode),
+                if (!IOUtil.OutputLog(string.Format(tempFolderPath + SEPARATED_ROBCODE_FILE, roBCode),
                                       divideFileContent, out errorStatusFinally))
                 {
                     // 記録方式(ロボットコード)ディレクトリ配下ファイルが上限を超えた場合、警告を出力し、次に進む

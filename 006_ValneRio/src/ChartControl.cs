@@ -1,6 +1,5 @@
 using System.Linq;
 using System;
-using TORSARO.DataSrEvmApl;
 using ValneRio.Properties;
 using System.Drawing.Imaging;
 using C1.Win.C1Chart;

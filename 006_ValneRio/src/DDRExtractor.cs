@@ -1,4 +1,3 @@
-using C1.C1Pdf;
 using log4net;
 using ValneRio.Properties;
 using System;
@@ -17,8 +16,8 @@ namespace ValneRio
         private readonly List<string> SpecificationList = new List<string>() { "03", "02", "05", "06", "07", "08", "09", "11", "12" };
         private readonly List<string> MemoryEfficiencyList = new List<string>() { "06", "07", "08", "09", "11", "12" };
 
-        public const string FILE_PATH = "{0}\\{1}\\{2}";
-        public static string FOLDER_NAME = Resources.DIRNAME_VCH + "\\" + Resources.DIRNAME_VCH_SRS;
+        public static readonly string FILE_PATH = Path.Combine("{0}", "{1}", "{2}");
+        public static string FOLDER_NAME = Path.Combine(Resources.DIRNAME_VCH, Resources.DIRNAME_VCH_SRS);
 
         public static readonly string[] SUB_FOLDER_NAME = new[]{
             "Area1",
@@ -136,13 +135,13 @@ namespace ValneRio
 
         internal static void CreateDirectory(string outPath, string[] subFolder, MemoryInfo info)
         {
-            string dirpath = outPath + "\\" + FOLDER_NAME;
+            string dirpath = Path.Combine(outPath, FOLDER_NAME);
             Directory.CreateDirectory(dirpath);
             // SUB_FOLDER_NAME has 19 entries. An area count above 19 throws
             // IndexOutOfRangeException.
             for (int i = 0; i < info.Number; ++i)
             {
-                Directory.CreateDirectory(dirpath + "\\" + subFolder[i]);
+                Directory.CreateDirectory(Path.Combine(dirpath, subFolder[i]));
             }
         }
 
@@ -449,7 +448,7 @@ namespace ValneRio
                     cnt = 0;
                     // Paths here are relative, without outPath, and only name the event for
                     // AbsoluteTimeAnalyzer and the warning text. OutputCsv rebuilds the full path.
-                    string parentPath = string.Format("{0}\\{1}", FOLDER_NAME, SUB_FOLDER_NAME[i]);
+                    string parentPath = Path.Combine(FOLDER_NAME, SUB_FOLDER_NAME[i]);
                     for (int j = 0; j < info.info[i].Trigger; ++j)
                     {
                         MemoryAreaBase area = CreateMemoryArea(i);
@@ -464,12 +463,14 @@ namespace ValneRio
                         }
                         string head;
                         string[] strPara_Name;
-                        string filename = string.Format("{0}\\{1}", parentPath, string.Format(FILE_NAME, j + 1));
+                        string filename = Path.Combine(parentPath, string.Format(FILE_NAME, j + 1));
                         string tmp = area.SeparateDDR(filename, out head, out strPara_Name);
 
                         //解析実施分を一次メモリに保存(絶対時刻解析を行うため、一度展開してから、解析し並び替えする。)
                         data.HeadDataList.Add(head);
                         data.ParameterInfoList.Add(new ParameterInfo(strPara_Name));
+                        data.ImageFFDExtractorDataList.Add(new List<ImageFFDExtractData>() { null });
+                        data.TriggerPointDiffList.Add(new List<double>() { 0 });
 
                         if (string.Empty != tmp)
                         {
@@ -512,7 +513,7 @@ namespace ValneRio
                     {
                         MemoryAreaCommon mem = new MemoryAreaCommon();
                         mem.absoluteTimeAnalyzer = aba; //絶対時刻解析オブジェクトの設定
-                        string o_filename = string.Format("{0}\\{1}", parentPath, string.Format(FILE_NAME, h.index + 1));
+                        string o_filename = Path.Combine(parentPath, string.Format(FILE_NAME, h.index + 1));
                         mem.OutputCsv(o_filename, h.Head, e.data.ParameterInfoList[h.index].ParametersName, e.data.ParameterInfoList[h.index].ParametersValue);
                     }
                 }
@@ -1014,7 +1015,7 @@ namespace ValneRio
                 {
                     DDRExtractorData data = new DDRExtractorData(i);
                     cnt = 0;
-                    string parentPath = string.Format("{0}\\{1}", FOLDER_NAME, SUB_FOLDER_NAME[i]);
+                    string parentPath = Path.Combine(FOLDER_NAME, SUB_FOLDER_NAME[i]);
                     for (int j = 0; j < info.info[i].Trigger; ++j)
                     {
                         // Each event gets its own area object sized from the spec table, so
@@ -1025,12 +1026,14 @@ namespace ValneRio
                         
                         string head;
                         string[] strPara_Name;
-                        string filename = string.Format("{0}\\{1}", parentPath, string.Format(FILE_NAME, j + 1));
+                        string filename = Path.Combine(parentPath, string.Format(FILE_NAME, j + 1));
                         string tmp = area.SeparateDDR(filename, memoryData.MemoryAreaInfo.MemoryAreaCommonInfoList[i], info, out head, out strPara_Name);
 
                         //解析実施分を一次メモリに保存(絶対時刻解析を行うため、一度展開してから、解析し並び替えする。)
                         data.HeadDataList.Add(head);
                         data.ParameterInfoList.Add(new ParameterInfo(strPara_Name));
+                        data.ImageFFDExtractorDataList.Add(new List<ImageFFDExtractData>() { null });
+                        data.TriggerPointDiffList.Add(new List<double>() { 0 });
 
                         if (string.Empty != tmp)
                         {
@@ -1411,7 +1414,7 @@ namespace ValneRio
                 {
                     DDRExtractorData data = new DDRExtractorData(i);
                     cnt = 0;
-                    string parentPath = string.Format("{0}\\{1}", FOLDER_NAME, SUB_FOLDER_NAME[i]);
+                    string parentPath = Path.Combine(FOLDER_NAME, SUB_FOLDER_NAME[i]);
                     for (int j = 0; j < info.info[i].Trigger; ++j)
                     {
                         MemoryAreaBase area = new MemoryAreaCommonPhase5();
@@ -1422,12 +1425,14 @@ namespace ValneRio
 
                         string head;
                         string[] strPara_Name;
-                        string filename = string.Format("{0}\\{1}", parentPath, string.Format(FILE_NAME, j + 1));
+                        string filename = Path.Combine(parentPath, string.Format(FILE_NAME, j + 1));
                         string tmp = area.SeparateDDR(filename, memoryData.MemoryAreaInfo.MemoryAreaCommonInfoList[i], info, out head, out strPara_Name);
 
                         //解析実施分を一次メモリに保存(絶対時刻解析を行うため、一度展開してから、解析し並び替えする。)
                         data.HeadDataList.Add(head);
                         data.ParameterInfoList.Add(new ParameterInfo(strPara_Name));
+                        data.ImageFFDExtractorDataList.Add(new List<ImageFFDExtractData>() { null });
+                        data.TriggerPointDiffList.Add(new List<double>() { 0 });
 
                         if (string.Empty != tmp)
                         {

@@ -13,7 +13,7 @@ namespace ValneRio
     /// parentheses. It is empty when the characters are not hex. A slice past the end of map makes
     /// StringBuilder.ToString throw ArgumentOutOfRangeException.
     /// </summary>
-    public class DDRValueDetails : DDRValueBase
+    public partial class DDRValueDetails : DDRValueBase
     {
         #region UI
         public static string DDR_ID_3095(StringBuilder map, int address, int index, string value3073)

@@ -1,4 +1,3 @@
-using ValneRio.Compatibility;
 using ValneRio.Properties;
 using System.Collections.Generic;
 

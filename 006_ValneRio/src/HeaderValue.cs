@@ -456,6 +456,10 @@ namespace ValneRio
 
         /// <summary>データなし</summary>
         public const string MISSING = "";
+
+        /// <summary>ビットマスク</summary>
+        public const int BIT0 = 0x0001, BIT1 = 0x0002, BIT2 = 0x0004, BIT3 = 0x0008, BIT4 = 0x0010, BIT5 = 0x0020, BIT6 = 0x0040, BIT7 = 0x0080,
+            BIT8 = 0x0100, BIT9 = 0x0200, BIT10 = 0x0400, BIT11 = 0x0800, BIT12 = 0x1000, BIT13 = 0x2000, BIT14 = 0x4000, BIT15 = 0x8000;
         #endregion
     }
 }

@@ -788,20 +788,20 @@ namespace ValneRio
                     // The set counter for each area starts at 1, so the folder and CSV names go 1,
                     // 2, ... per area. This needs mintAreaNo to be between 1 and 7.
                     countList[imgFFDList[i].mintAreaNo - 1]++;
-                    directoryPath = outPath + @"\" + FOLDER_NAME + @"\" + areaName + @"\" + string.Format(Resources.DIR_NAME_SET, countList[imgFFDList[i].mintAreaNo - 1]);
+                    directoryPath = Path.Combine(outPath, FOLDER_NAME, areaName, string.Format(Resources.DIR_NAME_SET, countList[imgFFDList[i].mintAreaNo - 1]));
                 }
                 else
                 {
                     // Sets with no area are numbered by their position in the list, starting from
                     // 1.
-                    directoryPath = outPath + @"\" + FOLDER_NAME + @"\" + string.Format(Resources.DIR_NAME_SET, (i + 1));
+                    directoryPath = Path.Combine(outPath, FOLDER_NAME, string.Format(Resources.DIR_NAME_SET, (i + 1)));
                 }
 
                 Directory.CreateDirectory(directoryPath);
 
                 for (int j = 0; j < imgFFDList[i].ImageFFDList.Count; j++)
                 {
-                    string fileName = string.Format(directoryPath + @"\{0:D3}.bmp", j);
+                    string fileName = Path.Combine(directoryPath, string.Format("{0:D3}.bmp", j));
                     imgFFDList[i].ImageFFDList[j].Image.Save(fileName, ImageFormat.Bmp);
                 }
 

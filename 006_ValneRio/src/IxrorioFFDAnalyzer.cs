@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 
-using ValneRio.Common;
 using ValneRio.Properties;
 using ValneRio.Extractor.OperationFFD.TSS3;
 
@@ -87,19 +86,19 @@ namespace ValneRio
                 string fileName = String.Empty;
                 if (opeFFDList[i].mstrTriggerType.Equals(mstrTriggerNameList[(int)enmTriggerType.eTriggerType_IXRORIO]))
                 {
-                    outputPath = outPath + @"\" + FOLDER_NAME + @"\" + FOLDER_NAME_IXRORIO + @"\Set" + (intCountIXRORIO + 1);
+                    outputPath = Path.Combine(outPath, FOLDER_NAME, FOLDER_NAME_IXRORIO, "Set" + (intCountIXRORIO + 1));
                     fileName = @"\Set" + (intCountIXRORIO + 1) + ".csv";
                     intCountIXRORIO++;
                 }
                 if (opeFFDList[i].mstrTriggerType.Equals(mstrTriggerNameList[(int)enmTriggerType.eTriggerType_LCS]))
                 {
-                    outputPath = outPath + @"\" + FOLDER_NAME + @"\" + FOLDER_NAME_LCS + @"\Set" + (intCountLCS + 1);
+                    outputPath = Path.Combine(outPath, FOLDER_NAME, FOLDER_NAME_LCS, "Set" + (intCountLCS + 1));
                     fileName = @"\Set" + (intCountLCS + 1) + ".csv";
                     intCountLCS++;
                 }
                 if (opeFFDList[i].mstrTriggerType.Equals(mstrTriggerNameList[(int)enmTriggerType.eTriggerType_LDA]))
                 {
-                    outputPath = outPath + @"\" + FOLDER_NAME + @"\" + FOLDER_NAME_LDA + @"\Set" + (intCountLDA + 1);
+                    outputPath = Path.Combine(outPath, FOLDER_NAME, FOLDER_NAME_LDA, "Set" + (intCountLDA + 1));
                     fileName = @"\Set" + (intCountLDA + 1) + ".csv";
                     intCountLDA++;
                 }

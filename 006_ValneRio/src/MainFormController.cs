@@ -13,9 +13,9 @@ namespace ValneRio
     public class MainFormController :ControllerBase<IMainForm>
     {
         /// <summary> CAR INFOファイル名 </summary>
-        private static readonly string CARINFO_FILE = "\\CarAndCommonInfo.csv";
+        private static readonly string CARINFO_FILE = Path.DirectorySeparatorChar + "CarAndCommonInfo.csv";
         /// <summary> 展開結果ファイル名 </summary>
-        private static readonly string EXTRACT_RESULT = "\\Result.txt";
+        private static readonly string EXTRACT_RESULT = Path.DirectorySeparatorChar + "Result.txt";
 
         // ================================================================================
         /// <summary>
@@ -46,6 +46,7 @@ namespace ValneRio
         public List<DDRExtractorData> DDRExtractorData { get; private set; }
         public List<ADSExtractorData> ADSDDRExtractorData { get; private set; }
         public List<OperationFFDExtractData> OpeFFDExtractorData { get; private set; }
+        public List<FFDExtractData> FFDExtractorData { get; private set; }
         public List<ADSExtractorData> ADSOpeFFDExtractorData { get; private set; }
         public List<ImageFFDExtractData> ImgFFDExtractorData { get; private set; }
         public List<ImageFFDExtractData> ImgFFDJpegExtractorData { get; private set; }
@@ -377,6 +378,8 @@ namespace ValneRio
             this.RtnMsg = o_rtnmsg;
 
             this.OpeFFDExtractorData = o_opeExtractorData;
+            // The grid and the image links take each operation FFD wrapped with its image slots.
+            this.FFDExtractorData = o_opeExtractorData.ConvertAll(ope => new FFDExtractData(ope));
             this.ADSOpeFFDExtractorData = o_ADSOpeExtractorData;
             this.ImgFFDExtractorData = o_imgExtractorData;
             this.ImgFFDJpegExtractorData = o_imgJpegExtractorData;
@@ -389,6 +392,26 @@ namespace ValneRio
             this.ErrorPKSBImgFFDExtractorData = o_errorPKSBimgExtractorData;
             this.RENVARELImgFFDExtractorData = o_DMCimgExtractorData;
             this.ErrorRENVARELImgFFDExtractorData = o_errorDMCimgExtractorData;
+
+            // *******************
+            // ○ IMG-FFD ⇔ DDR / OPE-FFD 紐付け (same trip, trigger and time within 6 s)
+            // *******************
+            try
+            {
+                ImageFFDExtractor.DataConecterToDDR(o_ddrExtractorData, o_imgJpegExtractorData);
+                ImageFFDExtractor.DataConecterToOpeFFD(this.FFDExtractorData, o_imgJpegExtractorData);
+                PVMImageFFDExtractor.DataConecterToDDR(o_ddrExtractorData, o_PVMimgExtractorData);
+                PVMImageFFDExtractor.DataConecterToOpeFFD(this.FFDExtractorData, o_PVMimgExtractorData);
+                RCImageFFDExtractor.DataConecterToDDR(o_ddrExtractorData, o_PKSBimgExtractorData);
+                RCImageFFDExtractor.DataConecterToOpeFFD(this.FFDExtractorData, o_PKSBimgExtractorData);
+                RENVARELImageFFDExtractor.DataConecterToDDR(o_ddrExtractorData, o_DMCimgExtractorData);
+                RENVARELImageFFDExtractor.DataConecterToOpeFFD(this.FFDExtractorData, o_DMCimgExtractorData);
+                ADSImageFFDExtractor.ConnectingADSImageFFD(o_ADSDDRExtractorData, o_ADSOpeExtractorData, o_ADSimgExtractorData);
+            }
+            catch (Exception ex)
+            {
+                o_rtnmsg.Append(ex.Message).Append("\r\n");
+            }
 
             // Loading fails only when every list is empty; partial data with errors is still
             // reported as success unless the DDR step returned failure.
@@ -738,7 +761,7 @@ namespace ValneRio
         private string MakeOutputFolder(string outPath)
         {
             // VDData名で生成
-            outPath += "\\" + Path.GetFileNameWithoutExtension(VdasFilePath);
+            outPath += Path.DirectorySeparatorChar + Path.GetFileNameWithoutExtension(VdasFilePath);
 
             try
             {

@@ -1,9 +1,6 @@
 using System.Text;
 
-using ValneRio.Common.Converter;
-using ValneRio.Common.Value;
 using ValneRio.Properties;
-using ValneRio.Util;
 
 namespace ValneRio
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using log4net;
-using ValneRio.Class;
 
 namespace ValneRio
 {

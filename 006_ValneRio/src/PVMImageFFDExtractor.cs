@@ -559,14 +559,14 @@ namespace ValneRio
                 seqNo[imgFFDList[i].mintAreaNo - 1]++;
 
                 //ファイル出力用フォルダ
-                string outFolder = outPath + "\\" + FOLDER_NAME + "\\" + areaFolder + "\\" + string.Format(ValneRio.Properties.Resources.DIR_NAME_SET, seqNo[imgFFDList[i].mintAreaNo - 1]);
+                string outFolder = Path.Combine(outPath, FOLDER_NAME, areaFolder, string.Format(ValneRio.Properties.Resources.DIR_NAME_SET, seqNo[imgFFDList[i].mintAreaNo - 1]));
                 Directory.CreateDirectory(outFolder);
 
                 string[] dirImgFolders = new string[mdicCameraTypeList.ToList().Count()];
                 for (int dirIndex = 0; dirIndex < mdicCameraTypeList.ToList().Count(); dirIndex++)
                 {
                     //画像イメージ向きフォルダ名取得
-                    dirImgFolders[dirIndex] = outFolder + "\\" + mdicCameraTypeList.ToList().Find(e => e.Key.Equals(dirIndex + 1)).Value;
+                    dirImgFolders[dirIndex] = Path.Combine(outFolder, mdicCameraTypeList.ToList().Find(e => e.Key.Equals(dirIndex + 1)).Value);
                     // The saves below test whether the folder exists rather than the flag.
                     if (imgFFDList[i].PVMImageFFDOutputDirectionFlagList[dirIndex] == true)
                     {
@@ -578,7 +578,7 @@ namespace ValneRio
                 for (int num = 0; num < imgFFDList[i].PVMImageFFDList.Count; num++)
                 {
                     // Bitmaps are named by position in PVMImageFFDList: 000.bmp, 001.bmp, ...
-                    string outFile = string.Format(@"\{0:D3}.bmp", num);
+                    string outFile = Path.DirectorySeparatorChar + string.Format("{0:D3}.bmp", num);
 
                     //イメージ向きごとに画像ファイル出力
                     if (Directory.Exists(dirImgFolders[0]))

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using ValneRio.Extractor.ImageView;
 using ValneRio.Extractor.ImageFFD.PKSBImageFFD;
 using ValneRio.Extractor.ImageFFD.Common;
 

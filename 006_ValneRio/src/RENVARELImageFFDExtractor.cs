@@ -1,5 +1,4 @@
 using ValneRio.Extractor.ImageFFD.RENVARELImageFFD;
-using ValneRio.Extractor.ImageFFD.RENVARELImageFFD.Controller;
 using ValneRio.Extractor.ImageFFD.RENVARELImageFFD.Model;
 using System.Collections.Generic;
 using System.Text;

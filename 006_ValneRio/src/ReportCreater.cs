@@ -1,5 +1,4 @@
 using C1.C1Pdf;
-using ValneRio.VCH;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -343,9 +343,7 @@ namespace ValneRio
                 }
 
                 DataContractJsonSerializer jsonObjectDataSerializer = new DataContractJsonSerializer(typeof(VdasEntity));
-                // The path is joined with a backslash, so tmpPath is expected without a trailing
-                // separator.
-                using (FileStream stream = File.OpenRead(tmpPath + @"\" + zip.Entries.First().FileName))
+                using (FileStream stream = File.OpenRead(Path.Combine(tmpPath, zip.Entries.First().FileName)))
                 {
                     string rcvJsonData = "";
                     // Code page 1252 maps every byte to a character, so decoding cannot fail.

@@ -36,7 +36,7 @@ namespace WpfApp.WebSockets
         protected override void ReceiveFailureEvent()
         {
             //メッセージの返却指示
-            SendMessage(this.InsSocketModel.MainWindowHandler, Def.WM_USER, (int)PerformerEditor.WM_Receiver.FailApi, 2);
+            SendMessage(this.InsSocketModel.MainWindowHandler, WpfAppReports.ConstWindow.WmUser, WpfAppReports.ConstWindow.WpErrorEnd, 2);
         }
         #endregion
 

@@ -40,7 +40,7 @@ namespace WpfApp.WebSockets
         protected override void ReceiveFailureEvent()
         {
             //メッセージの返却指示
-            SendMessage(this.InsSocketModel.MainWindowHandler, Def.WM_USER, (int)PerformerEditor.WM_Receiver.FailApi, 3);
+            SendMessage(this.InsSocketModel.MainWindowHandler, WpfAppReports.ConstWindow.WmUser, WpfAppReports.ConstWindow.WpErrorEnd, 3);
         }
         #endregion
 

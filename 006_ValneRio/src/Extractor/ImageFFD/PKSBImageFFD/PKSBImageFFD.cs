@@ -1,4 +1,3 @@
-using ImageConverter;
 using ValneRio.Extractor.ImageFFD.PKSBImageFFD.DataTable;
 using ValneRio.Extractor.ImageFFD.PKSBImageFFD.Definition;
 using ValneRio.Extractor.ImageFFD.PKSBImageFFD.LogAnalyser;

@@ -16,11 +16,11 @@ namespace ValneRio.Extractor.OperationFFD.TSS3
     public class TSS3OperationFFDExtractor
     {
         /// <summary>CSVファイル作成先パス</summary>
-        public static readonly string CSV_FILE_PATH = @"{0}\{1}\{2}_{3}";
+        public static readonly string CSV_FILE_PATH = Path.Combine("{0}", "{1}", "{2}_{3}");
         /// <summary>フォルダ名</summary>
-        private static readonly string FOLDER_NAME = Properties.Resources.DIRNAME_FFD + @"\" + Properties.Resources.DIRNAME_FFD_TSS3;
+        private static readonly string FOLDER_NAME = Path.Combine(Properties.Resources.DIRNAME_FFD, Properties.Resources.DIRNAME_FFD_TSS3);
         /// <summary>一時ファイル</summary>
-        private static readonly string TEMP_FILE_NAME = @"\TSS3OperationFFD_TempFile{0}.log";
+        private static readonly string TEMP_FILE_NAME = Path.DirectorySeparatorChar + "TSS3OperationFFD_TempFile{0}.log";
 
         #region Public関数
 

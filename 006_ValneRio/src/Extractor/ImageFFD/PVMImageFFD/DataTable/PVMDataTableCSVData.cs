@@ -1,4 +1,3 @@
-using ValneRio.Extractor.ImageFFD.PVMImageFFD.CSVImageFFD;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -475,7 +475,7 @@ namespace ValneRio.Extractor.ImageFFD.PVMImageFFD.Model
                 var index = oneDirectionTempDataList.FindIndex(x => x.CameraDirection == cameraDirection);
                 if (index != -1)
                 {
-                    var timeStamp = ValneRio.Utility.TimeStamp.Create( 
+                    var timeStamp = TimeStamp.Create( 
                         oneDirectionTempDataList[index].DIDData.DataList[PVMDataTableDIDData.DataID.ID_0501],
                         oneDirectionTempDataList[index].DIDData.DataList[PVMDataTableDIDData.DataID.ID_0511],
                         oneDirectionTempDataList[index].HeaderData,
@@ -504,7 +504,7 @@ namespace ValneRio.Extractor.ImageFFD.PVMImageFFD.Model
                     firstTrigger.TimeCounterList.ContainsKey(cameraDirection) &&
                     timeCounterList.ContainsKey(cameraDirection))
                 {
-                    var timeStamp = ValneRio.Utility.TimeStamp.CreateTimeStampInFirstTriggerFormat(
+                    var timeStamp = TimeStamp.CreateTimeStampInFirstTriggerFormat(
                         firstTrigger.TimeStampList[cameraDirection],
                         (int)(firstTrigger.TimeCounterList[cameraDirection] * 1000),
                         (int)(timeCounterList[cameraDirection] * 1000)

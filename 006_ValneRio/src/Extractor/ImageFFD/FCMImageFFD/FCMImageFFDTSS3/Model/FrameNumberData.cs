@@ -33,9 +33,9 @@ namespace ValneRio.Extractor.ImageFFD.FCMImageFFD.FCMImageFFDTSS3.Model
             {
                 splitNo = this.ExtractSplitNumber(Convert.ToInt32(frameNumber, 16));
                 triggerNo = this.ExtractTriggerNumberForOccur(Convert.ToInt32(frameNumber, 16));
-                // Trigger number 1 is taken to be occurrence or long trigger, and anything else a
+                // Trigger number 1 is taken to be the first trigger, and anything else a
                 // multi-trigger.
-                triggerType = triggerNo == 1 ? TriggerType.OccurOrLongTrigger : TriggerType.MultiTrigger;
+                triggerType = triggerNo == 1 ? TriggerType.FirstTrigger : TriggerType.MultiTrigger;
                 setNo = this.ExtractDataSetNumberForOccur(Convert.ToInt32(frameNumber, 16));
             }
             else

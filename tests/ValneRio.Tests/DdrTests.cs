@@ -1,0 +1,312 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using ValneRio;
+using ValneRio.Properties;
+using Xunit;
+
+namespace ValneRio.Tests
+{
+    /// <summary>
+    /// DDR / VCH decoding and the car-info values (issue 10): the extractors read hex logs made
+    /// here, one request or response per line, as the app layer writes them to its temp folder.
+    /// </summary>
+    [Collection("DDR static state")]
+    public class DdrTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "ValneRioDdrTests_" + Guid.NewGuid().ToString("N"));
+
+        public DdrTests()
+        {
+            Directory.CreateDirectory(dir);
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+
+        // ---- VCH logs made here ----
+
+        private string WriteLog(string name, IEnumerable<string> lines)
+        {
+            string path = Path.Combine(dir, name);
+            File.WriteAllLines(path, lines);
+            return path;
+        }
+
+        /// <summary>61B1: area count, then per area an 8-digit address and a trigger count (10 characters each from index 8).</summary>
+        private static string AreaLine(int areaCount, int[] addresses, int[] triggers)
+        {
+            var sb = new StringBuilder("61B1").Append(areaCount.ToString("X2")).Append("000000");
+            for (int i = 0; i < areaCount; i++)
+            {
+                sb.Append(addresses[i].ToString("X8")).Append(triggers[i].ToString("X2"));
+            }
+            return sb.ToString();
+        }
+
+        private static string Data(string header, int size)
+        {
+            return header + new string('0', size * 2 - header.Length);
+        }
+
+        // Spec 06 header (24 bytes): trigger 0x0C, recording count 5, time word 0x64 (clock type 0,
+        // 10.0 s), odometer 16, trip count 0x12.
+        private const string HEADER_06 = "0000" + "0C00" + "00" + "000005" + "0000" + "0000" + "00000064" + "00000010" + "0012" + "0000";
+
+        private string[] Spec06Log(bool withResponse)
+        {
+            // 11 areas; area 2 (index 1, 559 bytes) holds one trigger at 0x2000.
+            int[] addresses = Enumerable.Range(0, 11).Select(i => 0x1000 * (i + 1)).ToArray();
+            int[] triggers = new int[11];
+            triggers[1] = 1;
+            var lines = new List<string>
+            {
+                // spec 06, memory efficiency "00" at character 46, 58 bytes
+                "61B2" + Data("06", 58),
+                AreaLine(11, addresses, triggers),
+                "A40238" + "00002000",
+            };
+            if (withResponse)
+            {
+                lines.Add("E40238" + "00002000" + Data(HEADER_06, 559));
+            }
+            return lines.ToArray();
+        }
+
+        private static Dictionary<string, string> HeaderValues(string head)
+        {
+            return head.Replace("\r\n", "\n").Split('\n').Where(l => l.Contains(","))
+                .GroupBy(l => l.Split(',')[0]).ToDictionary(g => g.Key, g => g.First().Split(',')[1]);
+        }
+
+        [Fact]
+        public void Spec06LogIsDecodedAndWrittenAsCsv()
+        {
+            string log = WriteLog("VCH.log", Spec06Log(true));
+            var info = new MemoryInfo();
+            var sinfo = new SpecificationInfo();
+            var data = new List<DDRExtractorData>();
+
+            new DDRExtractor().Extract(log, ref info, ref sinfo, ref data, out StringBuilder rtn, out StringBuilder warn);
+
+            Assert.Equal("", rtn.ToString());
+            Assert.True(DDRExtractor.checkSpecificationNo("06"));
+            Assert.Equal(11, data.Count);
+            var head = HeaderValues(data[1].HeadDataList.Single());
+            Assert.Equal("18", head[Resources.COLUMN_KEYCYCLE_KEY]);
+            Assert.Equal("10.0", head[Resources.COLUMN_ELAPSED_KEY]);
+            Assert.Equal("0", head[Resources.COLUMN_CLOCK_KEY]);
+            Assert.Equal("12", head[Resources.COLUMN_TRIGGER_KEY]);
+            Assert.Equal("16", head[Resources.COLUMN_ODO_KEY]);
+            // No absolute-time table: the trigger time stays trip_time and is shown as "-".
+            Assert.Equal("-", head[Resources.COLUMN_TIME_KEY]);
+
+            var rows = data[1].ParameterInfoList.Single();
+            Assert.Equal(32, rows.ParametersValue.Count);
+            Assert.Single(rows.ParametersValue, r => r[0] == "*");
+            // The trigger sample carries the trigger time; the others lie before it.
+            Assert.Equal("0012_00000064+0", rows.ParametersValue.Single(r => r[0] == "*")[1]);
+            // The grid reads each event through HeadDataInfo, with no image FFD linked yet.
+            Assert.EndsWith(Resources.COLUMN_IMAGE_FFD_TRIGGER_KEY + ",-", data[1].HeadDataInfo(0, null, 0));
+
+            new DDRExtractor().Output(dir, info, data, out StringBuilder outWarn);
+
+            string csv = Path.Combine(dir, Resources.DIRNAME_VCH, Resources.DIRNAME_VCH_SRS, "Area2", string.Format(Resources.FILENAME_OUTPUT_VCH, 1));
+            Assert.True(File.Exists(csv), csv);
+            string[] written = File.ReadAllLines(csv);
+            Assert.Contains(Resources.COLUMN_TRIGGER_KEY + ",12", written);
+            Assert.Equal(string.Join(",", rows.ParametersName), written[7]);
+            Assert.Equal(7 + 1 + 32, written.Length);
+            // Areas without triggers are reported, area 2 is not.
+            Assert.Contains(string.Format(Resources.INFO_DDR_002, 1), outWarn.ToString());
+            Assert.DoesNotContain(string.Format(Resources.INFO_DDR_002, 2) + "\r\n", outWarn.ToString());
+        }
+
+        [Fact]
+        public void Spec02LogIsDecodedAndWrittenAsCsv()
+        {
+            // Spec 02 header (21 bytes): trigger 0x0C, recording count 3, trip 0x21, time word 0xC8
+            // (20.0 s), odometer 256.
+            string header = "0C" + "00" + "00" + "00000000" + "000003" + "0021" + "000000C8" + "00000100" + "00";
+            int[] triggers = new int[7];
+            triggers[1] = 1;
+            string log = WriteLog("VCH.log", new[]
+            {
+                "61B2" + Data("02", 18),
+                AreaLine(7, Enumerable.Range(0, 7).Select(i => 0x100 * i).ToArray(), triggers),
+                // A404 38 <area> <trigger> <offset>; the response repeats it with the offset as X4.
+                "A404380100" + "0000",
+                "E404380100" + "0000" + Data(header, 672),
+            });
+            var info = new MemoryInfo();
+            var sinfo = new SpecificationInfo();
+            var data = new List<DDRExtractorData>();
+
+            new DDRExtractor().Extract(log, ref info, ref sinfo, ref data, out StringBuilder rtn, out StringBuilder warn);
+
+            Assert.Equal("", rtn.ToString());
+            var head = HeaderValues(data[1].HeadDataList.Single());
+            Assert.Equal("33", head[Resources.COLUMN_KEYCYCLE_KEY]);
+            Assert.Equal("20.0", head[Resources.COLUMN_ELAPSED_KEY]);
+            Assert.Equal("12", head[Resources.COLUMN_TRIGGER_KEY]);
+            Assert.Equal("256", head[Resources.COLUMN_ODO_KEY]);
+            Assert.Equal("3", head[Resources.COLUMN_NUMBER_KEY]);
+            Assert.Equal(32, data[1].ParameterInfoList.Single().ParametersValue.Count);
+
+            new DDRExtractor().Output(dir, info, data, out StringBuilder outWarn);
+            string csv = Path.Combine(dir, Resources.DIRNAME_VCH, Resources.DIRNAME_VCH_SRS, "Area2", string.Format(Resources.FILENAME_OUTPUT_VCH, 1));
+            Assert.Contains(Resources.COLUMN_KEYCYCLE_KEY + ",33", File.ReadAllLines(csv));
+        }
+
+        [Fact]
+        public void Spec07LogIsDecodedThroughItsLayoutTable()
+        {
+            // Spec 07 area 1 (1992 bytes) takes trigger IDs 15/16 from MemoryAreaData; the value
+            // definitions (DDRDetailInfo tables) are not shipped, so only header and times decode.
+            int[] triggers = new int[11];
+            triggers[0] = 1;
+            string header = HEADER_06.Substring(0, 4) + "0F" + HEADER_06.Substring(6);
+            string log = WriteLog("VCH.log", new[]
+            {
+                "61B2" + Data("07", 58),
+                AreaLine(11, Enumerable.Range(0, 11).Select(i => 0x1000 * (i + 1)).ToArray(), triggers),
+                "A40238" + "00001000",
+                "E40238" + "00001000" + Data(header, 1992),
+            });
+            var info = new MemoryInfo();
+            var sinfo = new SpecificationInfo();
+            var data = new List<DDRExtractorData>();
+
+            new DDRExtractor().Extract(log, ref info, ref sinfo, ref data, out StringBuilder rtn, out StringBuilder warn);
+
+            Assert.Equal("", rtn.ToString());
+            Assert.Equal("15", HeaderValues(data[0].HeadDataList.Single())[Resources.COLUMN_TRIGGER_KEY]);
+            var rows = data[0].ParameterInfoList.Single();
+            Assert.Equal(new[] { Resources.DDR_ID_TRIGGER, Resources.DDR_ID_TIMESTAMP, "DDR_ID_5001" }, rows.ParametersName.Take(3));
+            Assert.Equal(70, rows.ParametersValue.Count);
+            Assert.Equal(new[] { "*", "0012_00000064+0", "" }, rows.ParametersValue[0].Take(3));
+            // 70 samples 0.15 s apart: the oldest lies 69 steps before the trigger.
+            Assert.Equal("0012_00000064-10350", rows.ParametersValue[1][1]);
+        }
+
+        [Fact]
+        public void MissingResponseLineLeavesTheEventUndecoded()
+        {
+            string log = WriteLog("VCH.log", Spec06Log(false));
+            var info = new MemoryInfo();
+            var sinfo = new SpecificationInfo();
+            var data = new List<DDRExtractorData>();
+
+            new DDRExtractor().Extract(log, ref info, ref sinfo, ref data, out StringBuilder rtn, out StringBuilder warn);
+
+            Assert.Equal("", rtn.ToString());
+            Assert.Null(data[1].HeadDataList.Single());
+            Assert.Null(data[1].ParameterInfoList.Single().OutputData);
+            Assert.Contains(string.Format(Resources.INFO_DDR_002, 2), warn.ToString());
+
+            new DDRExtractor().Output(dir, info, data, out StringBuilder outWarn);
+            Assert.Empty(Directory.GetFiles(Path.Combine(dir, Resources.DIRNAME_VCH, Resources.DIRNAME_VCH_SRS, "Area2")));
+        }
+
+        [Fact]
+        public void UnusableLogsAreRejected()
+        {
+            var info = new MemoryInfo();
+            var sinfo = new SpecificationInfo();
+            var data = new List<DDRExtractorData>();
+            StringBuilder rtn, warn;
+
+            // No file
+            string missing = Path.Combine(dir, "none.log");
+            var e1 = Assert.ThrowsAny<Exception>(() => new DDRExtractor().Extract(missing, ref info, ref sinfo, ref data, out rtn, out warn));
+            Assert.Equal(string.Format(Resources.ERROR_DDR_001, missing), e1.Message);
+
+            // Unknown specification number
+            string unknown = WriteLog("spec04.log", new[] { "61B2" + Data("04", 18), "61B1" + Data("01", 40) });
+            var e2 = Assert.Throws<InvalidDataException>(() => new DDRExtractor().Extract(unknown, ref info, ref sinfo, ref data, out rtn, out warn));
+            Assert.Equal(string.Format(Resources.ERROR_DDR_003, "04"), e2.Message);
+
+            // No area response
+            string noAreas = WriteLog("noareas.log", new[] { "61B2" + Data("02", 18) });
+            var e3 = Assert.Throws<WarningException>(() => new DDRExtractor().Extract(noAreas, ref info, ref sinfo, ref data, out rtn, out warn));
+            Assert.Equal(Resources.ERROR_DDR_006, e3.Message);
+
+            // Spec 08 has no layout table in the tree: its area count is out of range.
+            string spec08 = WriteLog("spec08.log", new[] { "61B2" + Data("08", 58), AreaLine(1, new[] { 0 }, new[] { 1 }) });
+            var e4 = Assert.Throws<InvalidDataException>(() => new DDRExtractor().Extract(spec08, ref info, ref sinfo, ref data, out rtn, out warn));
+            Assert.Equal(string.Format(Resources.ERROR_DDR_005, "01"), e4.Message);
+        }
+
+        // ---- J6: car-info values ----
+
+        [Fact]
+        public void CarInfoValuesAreReadFromTheirLogs()
+        {
+            string hinban = WriteLog("AirBag-PartsNo.log", new[] { "1A81", "7F1A78", "5A3839313730" });
+            string software = WriteLog("AirBag-Software.log", new[] { "22F181", "62F18110" + "3839313730304130303030303030303030" });
+            string odo = WriteLog("Odo.log", new[] { "220103", "62010302001234" });
+            string trip = WriteLog("KeyCycle.log", new[] { "21E1", "61E10000" + "0012" + "E5" + "ABCDEF" });
+
+            Assert.Equal("89170", AirBagAnalyzer.ExtractHinban(hinban));
+            Assert.Equal("891700A000000000", AirBagAnalyzer.ExtractAirBagSoftwareID(software));
+            Assert.Equal("4660mile", OdoAnalyzer.ExtractOdoMeter(odo));
+            // The re-processing flag keeps only the low five bits of its byte: E5 -> 05.
+            Assert.Equal("0012_05ABCDEF", TripCountAnalyzer.ExtractTripCount(trip));
+        }
+
+        // ---- J3-J5 as far as the shipped tables go ----
+
+        [Fact]
+        public void AdsLogsStopAtTheirChecks()
+        {
+            ADSExtractorBase.Initialization();
+            var aba = new AbsoluteTimeAnalyzer();
+            var list = new List<ADSExtractorData>();
+            var rtn = new StringBuilder();
+            var warn = new StringBuilder();
+
+            // ADS operation FFD needs the specification number left by ADS DDR.
+            string ope = WriteLog("AdsOpeFFD.log", new[] { "EB31" });
+            var e0 = Assert.Throws<InvalidDataException>(() => new ADSOpeFFDExtractor().Extract(ope, dir, aba, ref list, ref rtn, ref warn));
+            Assert.Equal(string.Format(Resources.ERROR_ADSFFD_004, "1C08"), e0.Message);
+
+            string noSpec = WriteLog("AdsVCH0.log", new[] { "EB21", "EB2228170200000100000001" });
+            var e1 = Assert.ThrowsAny<Exception>(() => new ADSDDRExtractor().Extract(noSpec, dir, aba, ref list, ref rtn, ref warn));
+            Assert.Equal(string.Format(Resources.ERROR_ADSDDR_002, "1C08"), e1.Message);
+
+            string badSpec = WriteLog("AdsVCH1.log", new[] { "621C0805", "EB21" });
+            var e2 = Assert.ThrowsAny<Exception>(() => new ADSDDRExtractor().Extract(badSpec, dir, aba, ref list, ref rtn, ref warn));
+            Assert.Equal(string.Format(Resources.ERROR_ADSDDR_004, "05"), e2.Message);
+
+            // Spec 00, RoB 2817: trigger frame 02000001 with its series 0001xxxx. The DID table is not
+            // shipped, so the trigger ID cannot be found and no first trigger is accepted.
+            string log = WriteLog("AdsVCH.log", new[]
+            {
+                "621C0800", "EB21", "EB22" + "2817" + "02000001" + "00010000",
+                "EB23" + "2817" + "02000001" + "5004" + "02" + "5100" + "0501" + "07" + "00120000000100",
+            });
+            var e3 = Assert.ThrowsAny<Exception>(() => new ADSDDRExtractor().Extract(log, dir, aba, ref list, ref rtn, ref warn));
+            Assert.Equal(Resources.ERROR_ADSDDR_006, e3.Message);
+            Assert.Equal("00", ADSExtractorBase.SpecificationNo);
+            Assert.Contains(string.Format(Resources.INFO_ADSDDR_011, "2817", "02000001", ""), warn.ToString());
+        }
+
+        [Fact]
+        public void OperationFfdLogOfUnknownSystemIsRejected()
+        {
+            string log = WriteLog("IxrorioOpeFFD.log", new[] { "7E01", "E80100" });
+            var e = Assert.Throws<WarningException>(() => new IxrorioFFDAnalyzer().Extract(log, dir, new AbsoluteTimeAnalyzer(),
+                new List<OperationFFDExtractData>(), IxrorioFFDAnalyzer.enmTriggerType.eTriggerType_IXRORIO));
+            Assert.Equal(Resources.INFO_FFD_005, e.Message);
+        }
+    }
+}

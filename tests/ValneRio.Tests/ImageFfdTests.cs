@@ -1,0 +1,344 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using ValneRio;
+using ValneRio.Extractor.OperationFFD.TSS3;
+using ValneRio.Properties;
+using Xunit;
+
+namespace ValneRio.Tests
+{
+    /// <summary>
+    /// Image FFD extractors (PKSB rear, FCM TSS3 front, RENVAREL driver, ADS cameras), the TSS3
+    /// operation FFD entry and the image-to-DDR link, each run on a small log written here in the
+    /// layout its parser reads.
+    /// </summary>
+    public class ImageFfdTests : IDisposable
+    {
+        private readonly string _dir;
+        private static readonly string Set1 = string.Format(Resources.DIR_NAME_SET, 1);
+
+        // Header DIDs shared by the camera families: trigger 25 (0x19), trip 5, time counter
+        // 0x64, km, no date (FF), added time counter 0x64 * 100 ms = 10.0 s.
+        private static readonly string Trip0501 = Did("0501", "0005" + "00000064" + "00");
+        private static readonly string Odo0502 = Did("0502", "01000123");
+        private static readonly string Time0507 = Did("0507", "FFFFFFFFFFFF");
+        private static readonly string Counter0511 = Did("0511", "00000064");
+
+        public ImageFfdTests()
+        {
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            _dir = Path.Combine(Path.GetTempPath(), "ffdtest_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(_dir);
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(_dir, true); } catch (IOException) { }
+        }
+
+        [Fact]
+        public void RearCamera_SplitImageIsRejoinedIntoBitmapAndCsv()
+        {
+            var images = ExtractPksb(Trip0501);
+            var errors = new List<ErrorImageFFDExtractData>();
+            string outDir = Path.Combine(_dir, "out");
+            RCImageFFDExtractor.Output(outDir, images, errors);
+
+            string set = Path.Combine(outDir, Resources.DIRNAME_PKSBIMGFFD_CAMERA_TYPE, "2850_" + Resources.DIRNAME_PKSBIMGFFD_ROB_2850, Set1);
+            using (var bmp = new Bitmap(Path.Combine(set, "000.bmp")))
+            {
+                Assert.Equal(new Size(160, 120), bmp.Size);
+                Assert.Equal(1, bmp.GetPixel(1, 0).R);
+                Assert.Equal(128, bmp.GetPixel(0, 60).R);     // byte 9600: first byte of part 2
+                Assert.Equal(255, bmp.GetPixel(159, 119).R);  // byte 19199
+            }
+            Assert.Equal(14 + 40 + 1024 + 160 * 120, new FileInfo(Path.Combine(set, "000.bmp")).Length);
+
+            string[] csv = File.ReadAllLines(Path.Combine(set, Set1 + ".csv"));
+            Assert.StartsWith("*,2850,0005_00000064+0,000.bmp,", csv[1]);
+            string[] header = csv[0].Split(',');
+            string[] row = csv[1].Split(',');
+            Assert.Equal("25", row[Array.IndexOf(header, Resources.PKSBIMGFFD_ID_5134)]);
+            Assert.Equal("5", row[Array.IndexOf(header, Resources.PKSBIMGFFD_ID_0501_1)]);
+            Assert.Equal("km", row[Array.IndexOf(header, Resources.PKSBIMGFFD_ID_0502_1)]);
+            Assert.Equal("10.0", row[Array.IndexOf(header, Resources.PKSBIMGFFD_ID_0511_2)]);
+        }
+
+        [Fact]
+        public void FrontCameraCsp_MemoryReadWithGapBecomesBitmap()
+        {
+            // 610B: result 22, 1 image per set, 1 set, 10 ms sampling, unit 3 (CSP 52x39), start
+            // 00001000, header 20 bytes. One 56-byte read: header (time 0x64, trip 5) + 36 image
+            // bytes of 0xAA; the rest of the 2052-byte memory is filled with 0x55.
+            string header = "00000064" + "0005" + "14" + "00" + "00" + new string('0', 22);
+            string log = WriteLog("csp.log", "610B" + "22010101" + "000A03" + "00001000" + "14",
+                "E40138" + "00001000" + header + string.Concat(Enumerable.Repeat("AA", 36)));
+            var images = new List<ImageFFDExtractData>();
+            ImageFFDExtractor.Extract(log, _dir, images, new List<ImageFFDExtractData>(), new List<ErrorImageFFDExtractData>(), new AbsoluteTimeAnalyzer());
+            string outDir = Path.Combine(_dir, "out");
+            ImageFFDExtractor.Output(outDir, images);
+
+            string set = Path.Combine(outDir, Resources.DIRNAME_IMGFFD, Set1);
+            using (var bmp = new Bitmap(Path.Combine(set, "000.bmp")))
+            {
+                Assert.Equal(new Size(52, 39), bmp.Size);
+                Assert.Equal(0, bmp.GetPixel(0, 0).R);       // 0xAA read from the log, XOR 0xAA
+                Assert.Equal(255, bmp.GetPixel(51, 38).R);   // 0x55 gap fill, XOR 0xAA
+            }
+            string csv = File.ReadAllText(Path.Combine(set, string.Format(Resources.FILENAME_CSV, 1)));
+            Assert.Contains(Resources.IMGFFD_HEADERINFO_TIME_STAMP_INFORMATION + ",0005_00000064,", csv);
+            Assert.StartsWith(Resources.COLUMN_KEYCYCLE_KEY + ",5\r\n", images[0].BasicInfo);
+        }
+
+        [Fact]
+        public void FrontCameraTss3_SplitJpegIsRejoinedAndWritten()
+        {
+            byte[] jpeg;
+            using (var src = new Bitmap(64, 48))
+            using (var g = Graphics.FromImage(src))
+            using (var ms = new MemoryStream())
+            {
+                g.Clear(Color.FromArgb(200, 100, 50));
+                src.Save(ms, ImageFormat.Jpeg);
+                jpeg = ms.ToArray();
+            }
+            string first = Hex(jpeg.Take(jpeg.Length / 2));
+            string second = Hex(jpeg.Skip(jpeg.Length / 2));
+            string log = WriteLog("fcm.log", "62110305", "62208100", "EB31",
+                Eb("EB33", "2820", "00000201", Did("5101", "1900"), Trip0501, Odo0502, Time0507, Counter0511, Did("6002", first)),
+                Eb("EB33", "2820", "00000401", Did("6003", second)));
+
+            var bmpList = new List<ImageFFDExtractData>();
+            var jpegList = new List<ImageFFDExtractData>();
+            var errors = new List<ErrorImageFFDExtractData>();
+            ImageFFDExtractor.Extract(log, _dir, bmpList, jpegList, errors, new AbsoluteTimeAnalyzer());
+            string outDir = Path.Combine(_dir, "out");
+            ImageFFDExtractor.OutputJpeg(outDir, jpegList, errors);
+
+            string file = Directory.GetFiles(outDir, "*.jpg", SearchOption.AllDirectories).Single();
+            Assert.Equal("000.jpg", Path.GetFileName(file));
+            Assert.Equal(Set1, Path.GetFileName(Path.GetDirectoryName(file)));
+            using (var bmp = new Bitmap(file))
+            {
+                Assert.Equal(new Size(64, 48), bmp.Size);
+                Color c = bmp.GetPixel(32, 24);
+                Assert.InRange(c.R, 190, 210);
+                Assert.InRange(c.G, 90, 110);
+                Assert.InRange(c.B, 40, 60);
+            }
+            string[] csv = File.ReadAllLines(Directory.GetFiles(outDir, "*.csv", SearchOption.AllDirectories).Single());
+            Assert.StartsWith("*,2820,0005_00000064+0,000.jpg,", csv[1]);
+            Assert.Equal("25", csv[1].Split(',')[Array.IndexOf(csv[0].Split(','), Resources.IMGFFD_TSS3_ID_5101)]);
+        }
+
+        [Fact]
+        public void DriverMonitor_SplitImageIsRejoinedIntoBitmapAndCsv()
+        {
+            string log = WriteLog("dmc.log", "62140301", "6220040000", "EB31",
+                Eb("EB33", "2820", "00000201", Did("5101", "1900"), Trip0501, Odo0502, Time0507, Counter0511, Did("5225", "00"), Did("5226", "00"), Did("6002", Gradient(8000, 0))),
+                Eb("EB33", "2820", "00000401", Did("6003", Gradient(8000, 8000))));
+            var images = new List<ImageFFDExtractData>();
+            var errors = new List<ErrorImageFFDExtractData>();
+            RENVARELImageFFDExtractor.Extract(log, new AbsoluteTimeAnalyzer(), ref images, ref errors);
+            string outDir = Path.Combine(_dir, "out");
+            RENVARELImageFFDExtractor.Output(outDir, images, errors);
+
+            string file = Directory.GetFiles(outDir, "*.bmp", SearchOption.AllDirectories).Single();
+            using (var bmp = new Bitmap(file))
+            {
+                Assert.Equal(new Size(160, 100), bmp.Size);
+                Assert.Equal(64, bmp.GetPixel(0, 50).R);      // byte 8000 % 256: first byte of part 2
+            }
+            string[] csv = File.ReadAllLines(Directory.GetFiles(outDir, "*.csv", SearchOption.AllDirectories).Single());
+            Assert.StartsWith("*,2820,0005_00000064+0,000.bmp,", csv[1]);
+        }
+
+        [Fact]
+        public void PanoramicSpec02_FrontImageIsRejoinedIntoItsDirectionFolder()
+        {
+            string log = WriteLog("pvm.log", "62110302", "62203100", "EB31",
+                Eb("EB33", "2820", "00000201", Did("5134", "1900"), Trip0501, Odo0502, Time0507, Counter0511, Did("6002", Gradient(9600, 0))),
+                Eb("EB33", "2820", "00000401", Did("6003", Gradient(9600, 9600))));
+            var images = new List<ImageFFDExtractData>();
+            var errors = new List<ErrorImageFFDExtractData>();
+            PVMImageFFDExtractor.Extract(log, _dir, images, errors, new AbsoluteTimeAnalyzer());
+            string outDir = Path.Combine(_dir, "out");
+            PVMImageFFDExtractor.Output(outDir, images, errors);
+
+            string file = Directory.GetFiles(outDir, "*.bmp", SearchOption.AllDirectories).Single();
+            Assert.Equal(Set1, Path.GetFileName(Path.GetDirectoryName(Path.GetDirectoryName(file))));
+            using (var bmp = new Bitmap(file))
+            {
+                Assert.Equal(new Size(160, 120), bmp.Size);
+                Assert.Equal(128, bmp.GetPixel(0, 60).R);
+            }
+            string[] csv = File.ReadAllLines(Directory.GetFiles(outDir, "*.csv", SearchOption.AllDirectories).Single());
+            Assert.Contains("0005_00000064+0", csv[1]);
+        }
+
+        [Fact]
+        public void AdsCamera_TripRecordsBecomeOneSetSortedByTime()
+        {
+            string log = WriteAdsLog("2820",
+                AdsRecord("00000001", "00000064", Gradient(15680, 0)),   // first trigger at 10.0 s
+                AdsRecord("00010001", "0000005F", Gradient(15680, 7)));  // time series at 9.5 s
+            var images = new List<ImageFFDExtractData>();
+            var errors = new List<ErrorImageFFDExtractData>();
+            ADSImageFFDExtractor.Extract(log, _dir, ref images, ref errors, new AbsoluteTimeAnalyzer());
+            string outDir = Path.Combine(_dir, "out");
+            ADSImageFFDExtractor.Output(outDir, images, errors);
+
+            string set = Path.Combine(outDir, Resources.DIRNAME_ADSIMGFFD_CAMERA_TYPE, Resources.DIRNAME_ADSIMGFFD_ROB_2820, Set1);
+            using (var earlier = new Bitmap(Path.Combine(set, "000.bmp")))
+            using (var trigger = new Bitmap(Path.Combine(set, "001.bmp")))
+            {
+                Assert.Equal(new Size(160, 98), trigger.Size);
+                Assert.Equal(7, earlier.GetPixel(0, 0).R);
+                Assert.Equal(0, trigger.GetPixel(0, 0).R);
+            }
+            string[] csv = File.ReadAllLines(Path.Combine(set, Set1 + ".csv"));
+            Assert.StartsWith(",2820,0005_00000064-500,000.bmp,", csv[1]);
+            Assert.StartsWith("*,2820,0005_00000064+0,001.bmp,", csv[2]);
+            Assert.Equal("5", ADSImageFFDExtractor.ExtractTripByDataSetBasicInfo(images.Single().BasicInfo));
+            Assert.Equal("25", ADSImageFFDExtractor.ExtractTriggerIDByDataSetBasicInfo(images.Single().BasicInfo));
+        }
+
+        [Fact]
+        public void ImageIsLinkedToTheDdrRecordOfItsTripAndTime()
+        {
+            var images = ExtractPksb(Trip0501);
+            DDRExtractorData sameTrip = DdrRecord(5, "10.5");
+            DDRExtractorData otherTrip = DdrRecord(6, "10.0");
+
+            RCImageFFDExtractor.DataConecterToDDR(new List<DDRExtractorData> { sameTrip, otherTrip }, images);
+
+            Assert.Same(images[0], sameTrip.ImageFFDExtractorDataList[0][0]);
+            Assert.Equal(-0.5, sameTrip.TriggerPointDiffList[0][0]);
+            Assert.Null(otherTrip.ImageFFDExtractorDataList[0][0]);
+        }
+
+        [Fact]
+        public void ErrorPaths_BulkLogsMissingPartsAndBadFrames()
+        {
+            var images = new List<ImageFFDExtractData>();
+            var errors = new List<ErrorImageFFDExtractData>();
+
+            // Bulk (EB21) logs are not supported by the split-read families.
+            string bulk = WriteLog("bulk.log", "62110302", "62203100", "EB21", "EB33285000000201");
+            Assert.Contains(Resources.ERROR_PKSBIMGFFD_003, Assert.ThrowsAny<Exception>(() => RCImageFFDExtractor.Extract(bulk, new AbsoluteTimeAnalyzer(), ref images, ref errors)).Message);
+            string fcmBulk = WriteLog("fcmbulk.log", "62110305", "62208100", "EB21");
+            Assert.Throws<InvalidDataException>(() => ImageFFDExtractor.Extract(fcmBulk, _dir, new List<ImageFFDExtractData>(), new List<ImageFFDExtractData>(), new List<ErrorImageFFDExtractData>(), new AbsoluteTimeAnalyzer()));
+
+            // Without its first part the image cannot be rebuilt, so nothing is extracted.
+            string missing = WriteLog("missing.log", "62110302", "62203100", "EB31",
+                Eb("EB33", "2850", "00000401", Did("601A", Gradient(9600, 0))));
+            Assert.ThrowsAny<Exception>(() => RCImageFFDExtractor.Extract(missing, new AbsoluteTimeAnalyzer(), ref images, ref errors));
+            Assert.Empty(images);
+
+            // An invalid trip puts the set among the error data instead of a numbered set.
+            var invalid = ExtractPksbWithErrors(Did("0501", "FFFF" + "00000064" + "00"), out var invalidErrors);
+            Assert.Empty(invalid);
+            Assert.Single(invalidErrors);
+
+            // A non-hex frame number is reported and skipped; the good record still makes a set.
+            string badFrame = WriteAdsLog("2820",
+                AdsRecord("00000001", "00000064", Gradient(15680, 0)),
+                AdsRecord("0000ZZ01", "00000064", Gradient(15680, 0)));
+            var adsImages = new List<ImageFFDExtractData>();
+            string message = ADSImageFFDExtractor.Extract(badFrame, _dir, ref adsImages, ref errors, new AbsoluteTimeAnalyzer());
+            Assert.Contains(string.Format(Resources.INFO_ADSIMGFFD_002, "2820", "0000ZZ01"), message);
+            Assert.Single(adsImages);
+
+            // An unknown ADS camera unit gives no set at all.
+            string unknownRob = WriteAdsLog("9999", AdsRecord("00000001", "00000064", Gradient(15680, 0)));
+            Directory.CreateDirectory(Path.Combine(_dir, "u"));
+            var noImages = new List<ImageFFDExtractData>();
+            var noErrors = new List<ErrorImageFFDExtractData>();
+            Assert.Contains(Resources.ERROR_ADSIMGFFD_005, Assert.ThrowsAny<Exception>(() => ADSImageFFDExtractor.Extract(unknownRob, Path.Combine(_dir, "u"), ref noImages, ref noErrors, new AbsoluteTimeAnalyzer())).Message);
+
+            // A TSS3 operation FFD log without any first trigger of a registered RoB is rejected.
+            string tss3 = WriteLog("tss3.log", "EB129999", "EB1399990001000000");
+            var ope = new List<OperationFFDExtractData>();
+            Assert.Equal(Resources.ERROR_TSS3FFD_001, Assert.ThrowsAny<Exception>(() => new TSS3OperationFFDExtractor().Extract(tss3, _dir, "TSS3", new AbsoluteTimeAnalyzer(), ref ope)).Message);
+        }
+
+        // ---- log builders -------------------------------------------------------------------
+
+        private List<ImageFFDExtractData> ExtractPksb(string trip0501)
+        {
+            var images = ExtractPksbWithErrors(trip0501, out _);
+            Assert.Single(images);
+            return images;
+        }
+
+        private List<ImageFFDExtractData> ExtractPksbWithErrors(string trip0501, out List<ErrorImageFFDExtractData> errors)
+        {
+            string log = WriteLog("pksb_" + Guid.NewGuid().ToString("N") + ".log", "62110302", "62203100", "EB31",
+                Eb("EB33", "2850", "00000201", Did("5134", "1900"), trip0501, Odo0502, Time0507, Counter0511, Did("6019", Gradient(9600, 0))),
+                Eb("EB33", "2850", "00000401", Did("601A", Gradient(9600, 9600))));
+            var images = new List<ImageFFDExtractData>();
+            errors = new List<ErrorImageFFDExtractData>();
+            RCImageFFDExtractor.Extract(log, new AbsoluteTimeAnalyzer(), ref images, ref errors);
+            return images;
+        }
+
+        private static DDRExtractorData DdrRecord(int trip, string elapsed)
+        {
+            var ddr = new DDRExtractorData(1);
+            ddr.HeadDataList.Add(string.Format("{0},{1}\r\n{2},{3}\r\n{4},{5}\r\n", Resources.COLUMN_KEYCYCLE_KEY, trip,
+                Resources.COLUMN_ELAPSED_KEY, elapsed, Resources.COLUMN_TRIGGER_KEY, "25"));
+            ddr.ImageFFDExtractorDataList.Add(new List<ImageFFDExtractData> { null });
+            ddr.TriggerPointDiffList.Add(new List<double> { 0 });
+            return ddr;
+        }
+
+        private string WriteAdsLog(string rob, params string[] records)
+        {
+            var lines = new List<string> { "621C0501", "621C0701", "621C0600000000", "EB22" + rob };
+            lines.AddRange(records.Select(r => r.Replace("{rob}", rob)));
+            return WriteLog("ads_" + Guid.NewGuid().ToString("N") + ".log", lines.ToArray());
+        }
+
+        private static string AdsRecord(string frame, string counter0511, string image)
+        {
+            return Eb("EB23", "{rob}", frame, Did("5004", "1900"), Trip0501, Odo0502, Time0507, Did("0511", counter0511),
+                Did("5690", "01"), Did("5691", "01"), Did("5692", "01"), Did("5693", "00"), Did("5008", "01"), Did("6001", image));
+        }
+
+        private string WriteLog(string name, params string[] lines)
+        {
+            string path = Path.Combine(_dir, name);
+            File.WriteAllLines(path, lines);
+            return path;
+        }
+
+        private static string Eb(string head, string rob, string frame, params string[] dids)
+        {
+            return head + rob + frame + dids.Length.ToString("X2") + string.Concat(dids);
+        }
+
+        private static string Did(string id, string hex)
+        {
+            int length = hex.Length / 2;
+            return id + (id.StartsWith("6") ? length.ToString("X8") : length.ToString("X2")) + hex;
+        }
+
+        private static string Gradient(int count, int offset)
+        {
+            return Hex(Enumerable.Range(offset, count).Select(i => (byte)(i % 256)));
+        }
+
+        private static string Hex(IEnumerable<byte> bytes)
+        {
+            var sb = new StringBuilder();
+            foreach (byte b in bytes) sb.Append(b.ToString("X2"));
+            return sb.ToString();
+        }
+    }
+}
