@@ -1343,7 +1343,7 @@ namespace ValneRio
 
                                             if (nextDataLength > pclsPVMImgFFDInfos._imageFFDInfoList[areaCount].HeaderSize) 
                                             {
-                                                long write_data_length = nextDataLength - pclsPVMImgFFDInfos._imageFFDInfoList[areaCount].HeaderSize;
+                                                long write_data_length = pclsPVMImgFFDInfos._imageFFDInfoList[areaCount].HeaderSize;
 
                                                 string bufSplitString = strTmpBufLine.Substring(0, (int)(write_data_length * 2));
                                                 swBufMemoryImg.Write(bufSplitString, Encoding.UTF8);

@@ -308,5 +308,125 @@ namespace ValneRio.Tests
                 new List<OperationFFDExtractData>(), IxrorioFFDAnalyzer.enmTriggerType.eTriggerType_IXRORIO));
             Assert.Equal(Resources.INFO_FFD_005, e.Message);
         }
+
+        /// <summary>One 52-frame of the GSP/CSP log: "52", the packet byte, the data bytes, a spare byte and the column byte.</summary>
+        private static string Frame(string packet, byte[] data, string column)
+        {
+            return "52" + packet + string.Concat(data.Select(b => b.ToString("X2"))) + "00" + column;
+        }
+
+        [Fact]
+        public void GspOperationFfdIsDecodedAndWrittenAsCsv()
+        {
+            // A8 support: 58 bytes for PIDs 3..60, PID 4 absent, so every later byte moves up by one.
+            string support = "FF" + "00" + string.Concat(Enumerable.Repeat("FF", 56));
+            // 57 data bytes (frame bytes 3..59): byte 3 bit 7 = first flag; byte 4 bit 7 = PID 5's
+            // first flag; bytes 53..55 hold the 12-bit signed (LSB 5) and unsigned (LSB 0.1, -30) pair.
+            byte[] data = new byte[57];
+            data[0] = 0x80; data[1] = 0x80; data[50] = 0xFF; data[51] = 0xF1; data[52] = 0xF4;
+            string log = WriteLog("IxrorioOpeFFD.log", new[]
+            {
+                "7E", "A801", "E801" + "A13A" + support,
+                "120D",
+                // SAE C0A12; FOE X 0x1388 (50 + 320), Y 0x09C4 (25), type bits 11
+                "52004A120102", "5200138809C4C090",
+                // PID81: 1 frame before and after, 100 ms sampling, 2 FFDs per frame, 50 ms to the trigger
+                "52000011640200003281",
+                // E1: trip 0x12, original count 0, time count 0x64 (10.0 s)
+                "52000000120000" + "0064" + "E1",
+                Frame("F0", data, "A1"), Frame("00", data, "82"), Frame("10", new byte[57], "A1"),
+            });
+            var list = new List<OperationFFDExtractData>();
+
+            string msg = new IxrorioFFDAnalyzer().Extract(log, dir, new AbsoluteTimeAnalyzer(), list, IxrorioFFDAnalyzer.enmTriggerType.eTriggerType_IXRORIO);
+
+            Assert.Equal("GSP", MainForm.OperationFFDSystemType);
+            // Frames E and F are absent: each adds its message and no set.
+            Assert.Equal(Resources.INFO_FFD_002 + "\r\n" + Resources.INFO_FFD_003 + "\r\n", msg);
+            var set = list.Single();
+            Assert.Equal(Resources.TRIGGER_NAME_IXRORIO, set.mstrTriggerType);
+            var head = HeaderValues(set.DataSetInfo);
+            Assert.Equal("18", head[Resources.COLUMN_KEYCYCLE_KEY]);
+            Assert.Equal("10.0", head[Resources.COLUMN_ELAPSED_KEY]);
+            Assert.Equal("1", head[Resources.COLUMN_SET_NO_KEY]);
+
+            var p = set.ParameterInfo;
+            Assert.Equal(6 + 180, p.ParametersName.Length);
+            Assert.DoesNotContain(Resources.FFD_GSP_ID_0008, p.ParametersName);
+            // No absolute-time table: times are trip_time plus the offset in ms, sorted.
+            Assert.Equal(new[] { "-150", "-50", "+0", "+50", "+150" }, p.ParametersValue.Select(r => r[5].Substring(13)));
+            string[] trigger = p.ParametersValue[2];
+            Assert.Equal(new[] { "*", "C0A12", "370", "25", "3", "0012_00000064+0" }, trigger.Take(6));
+            Func<string[], string, string> value = (row, name) => row[Array.IndexOf(p.ParametersName, name)];
+            Assert.Equal("1", value(trigger, Resources.FFD_GSP_ID_0001));
+            Assert.Equal("1", value(trigger, Resources.FFD_GSP_ID_0015));
+            Assert.Equal("-5", value(trigger, Resources.FFD_GSP_ID_0173));
+            Assert.Equal("20", value(trigger, Resources.FFD_GSP_ID_0174));
+            Assert.Equal("-30", value(p.ParametersValue[3], Resources.FFD_GSP_ID_0174));
+            Assert.Equal(p.ParametersName.Length, p.ParametersValue[0].Length);
+            // A slot with no frame keeps only its time.
+            Assert.Equal(6, p.ParametersValue[1].Length);
+
+            IxrorioFFDAnalyzer.Output(dir, list);
+
+            string csv = Path.Combine(dir, Resources.DIRNAME_FFD, Resources.DIRNAME_FFD_IXRORIO, "Set1", "Set1.csv");
+            Assert.True(File.Exists(csv), csv);
+            Assert.Equal(p.OutputData.ToArray(), File.ReadAllLines(csv));
+            MainForm.OperationFFDSystemType = null;
+        }
+
+        [Fact]
+        public void AspOperationFfdIsDecodedAndWrittenAsCsv()
+        {
+            // EB13 <RoB> <frame> 00, then data IDs: 0501 time stamp (trip 0x12, time count in us),
+            // 0502 unit km + 100, 52C5 (0x1388 * 0.01 + 320, 0x09C4 * 0.01, 3), 5201 valid flag + 1.
+            Func<string, string, string> record = (frame, time) => "EB13" + "2097" + frame + "00"
+                + "0501" + "07" + "0012" + time + "00" + "0502" + "04" + "01000064"
+                + "52C5" + "06" + "1388" + "09C4" + "0003" + "5201" + "02" + "8080";
+            string log = WriteLog("IxrorioOpeFFD.log", new[]
+            {
+                "7E00",
+                // supplier D (first bit set in both bytes)
+                "621007" + "00000000" + "80" + "80",
+                // window: 10 * 96 us before, 20 * 96 us after the trigger
+                "621F01" + "0A14", "621F02" + "0000", "621F03" + "00",
+                "EB11" + "2097", "EB12" + "2097" + "0001" + "0100" + "0101" + "0102",
+                record("0001", "00000064"), record("0101", "00000096"), record("0100", "00000032"),
+                // outside the window: reported, not kept
+                record("0102", "00001000"),
+            });
+            var list = new List<OperationFFDExtractData>();
+
+            string msg = new IxrorioFFDAnalyzer().Extract(log, dir, new AbsoluteTimeAnalyzer(), list, IxrorioFFDAnalyzer.enmTriggerType.eTriggerType_IXRORIO);
+
+            Assert.Equal("ASP", MainForm.OperationFFDSystemType);
+            Assert.Equal(MainForm.enmSupplierType.eSupplierType_D, MainForm.menmSupplierType);
+            Assert.Equal(string.Format(Resources.ERROR_ASP_002, "0102") + "\r\n", msg);
+            var set = list.Single();
+            // 5201 = 1 makes RoB 2097 the unique code 2097_1.
+            Assert.Equal("2097_1", set.mstrRoBCode);
+            var head = HeaderValues(set.DataSetInfo);
+            Assert.Equal("18", head[Resources.COLUMN_KEYCYCLE_KEY]);
+            Assert.Equal("0.1", head[Resources.COLUMN_ELAPSED_KEY]);
+            Assert.Equal("1", head[Resources.COLUMN_SET_NO_KEY]);
+
+            var p = set.ParameterInfo;
+            Assert.Equal(new[] { Resources.FFD_ASP_IXRORIO_ID_0001, Resources.FFD_ASP_IXRORIO_ID_0002,
+                Resources.FFD_ASP_IXRORIO_ID_52C5_1, Resources.FFD_ASP_IXRORIO_ID_52C5_2, Resources.FFD_ASP_IXRORIO_ID_52C5_3,
+                Resources.FFD_ASP_IXRORIO_ID_0003, Resources.FFD_ASP_IXRORIO_ID_0502 + " [km]", Resources.FFD_ASP_IXRORIO_ID_5201 },
+                p.ParametersName);
+            // No absolute-time table: trip_time plus the gap in counts, sorted by the gap.
+            Assert.Equal(new[] { "", "2097", "370", "25", "3", "0012_00000064-50", "100", "1" }, p.ParametersValue[0]);
+            Assert.Equal(new[] { "*", "0012_00000064+0" }, new[] { p.ParametersValue[1][0], p.ParametersValue[1][5] });
+            Assert.Equal("0012_00000064+50", p.ParametersValue[2][5]);
+            Assert.Equal(3, p.ParametersValue.Count);
+
+            IxrorioFFDAnalyzer.Output(dir, list);
+
+            string csv = Path.Combine(dir, Resources.DIRNAME_FFD, Resources.DIRNAME_FFD_IXRORIO, "Set1", "Set1.csv");
+            Assert.Equal(p.OutputData.ToArray(), File.ReadAllLines(csv));
+            MainForm.menmSupplierType = MainForm.enmSupplierType.eSupplierType_UNKNOWN;
+            MainForm.OperationFFDSystemType = null;
+        }
     }
 }

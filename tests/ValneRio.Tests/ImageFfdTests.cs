@@ -268,6 +268,103 @@ namespace ValneRio.Tests
             Assert.Equal(Resources.ERROR_TSS3FFD_001, Assert.ThrowsAny<Exception>(() => new TSS3OperationFFDExtractor().Extract(tss3, _dir, "TSS3", new AbsoluteTimeAnalyzer(), ref ope)).Message);
         }
 
+        [Fact]
+        public void FrontCameraGsp_HeaderLeadsWithTripAndImageIsBitReversed()
+        {
+            // As the CSP case but unit 2 (GSP 128x80): the set header starts with the trip (5),
+            // then the time 0x64; image byte 0x01 is bit-reversed before the XOR, and image 0
+            // lies 9 samples (0.9 s) before the trigger.
+            string header = "0005" + "00000064" + "00" + "00" + "00" + new string('0', 22);
+            string log = WriteLog("gsp.log", "610B" + "22010101" + "000A02" + "00001000" + "14",
+                "E40138" + "00001000" + header + "01" + string.Concat(Enumerable.Repeat("AA", 35)));
+            var images = new List<ImageFFDExtractData>();
+            ImageFFDExtractor.Extract(log, _dir, images, new List<ImageFFDExtractData>(), new List<ErrorImageFFDExtractData>(), new AbsoluteTimeAnalyzer());
+            string outDir = Path.Combine(_dir, "out");
+            ImageFFDExtractor.Output(outDir, images);
+
+            using (var bmp = new Bitmap(Path.Combine(outDir, Resources.DIRNAME_IMGFFD, Set1, "000.bmp")))
+            {
+                Assert.Equal(new Size(128, 80), bmp.Size);
+                Assert.Equal(0x2A, bmp.GetPixel(0, 0).R);    // 0x01 -> 0x80, XOR 0xAA
+                Assert.Equal(0xFF, bmp.GetPixel(1, 0).R);    // 0xAA -> 0x55, XOR 0xAA
+                Assert.Equal(0, bmp.GetPixel(127, 79).R);    // 0x55 gap fill
+            }
+            Assert.Equal("-0.9", images[0].ImageFFDList[0].TimeStamp);
+            Assert.StartsWith(Resources.COLUMN_KEYCYCLE_KEY + ",5\r\n" + Resources.COLUMN_ELAPSED_KEY + ",10.0\r\n", images[0].BasicInfo);
+        }
+
+        [Fact]
+        public void FrontCameraAsp_AreaMemoryReadIsDecryptedIntoItsAreaFolder()
+        {
+            // 621202 spec 01: 5 areas, header 132 bytes, set size 132 + 16320 (one 160x102 image),
+            // area 1 at 00100000 with 1 storable image, 1 set of 1; the other areas are empty.
+            string readInfo = "621202" + "05" + "0001" + "84" + "00004044" + string.Concat(Enumerable.Repeat("00000000", 6))
+                + "00100000" + string.Concat(Enumerable.Repeat("00000000", 4))
+                + "0100000000" + "0100000000" + "0100000000" + "0A" + "01" + "0000";
+            // Header: trigger 0x12 (18), trip 5, time 0x64, overwrite 1, offset 0, encrypted,
+            // 0 pre / 1 trigger-point / 0 post images, 19 empty records, written.
+            string header = "1200" + "0005" + "00000064" + "000001" + "00" + "01" + "00" + "01" + "00"
+                + new string('0', 19 * 12) + "01" + "00";
+            string log = WriteLog("asp.log", "621201" + "02" + "02020202020202", "62120301" + new string('0', 14), readInfo,
+                "2324" + "00100000" + "0084", "63" + header,
+                "2324" + "00100084" + "0002", "63" + "0180");
+            var images = new List<ImageFFDExtractData>();
+            ImageFFDExtractor.Extract(log, _dir, images, new List<ImageFFDExtractData>(), new List<ErrorImageFFDExtractData>(), new AbsoluteTimeAnalyzer());
+            string outDir = Path.Combine(_dir, "out");
+            ImageFFDExtractor.Output(outDir, images);
+
+            string set = Path.Combine(outDir, Resources.DIRNAME_IMGFFD, Resources.DIRNAME_IMGFFD_MEM01, Set1);
+            using (var bmp = new Bitmap(Path.Combine(set, "000.bmp")))
+            {
+                Assert.Equal(new Size(160, 102), bmp.Size);
+                Assert.Equal(0x2A, bmp.GetPixel(0, 0).R);    // 0x01 bit-reversed to 0x80, XOR 0xAA
+                Assert.Equal(0xAB, bmp.GetPixel(1, 0).R);    // 0x80 bit-reversed to 0x01, XOR 0xAA
+                Assert.Equal(0, bmp.GetPixel(159, 101).R);   // 0x55 gap fill
+            }
+            string csv = File.ReadAllText(Path.Combine(set, string.Format(Resources.FILENAME_CSV, 1)));
+            Assert.StartsWith(Resources.IMGFFD_HEADERINFO_ASP_TRIP_COUNT + ",5,trip,\r\n", csv);
+            Assert.Contains("\n18,0005_00000064,", csv);   // trigger row: ID, time stamp
+            Assert.EndsWith(Resources.COLUMN_TRIGGER_KEY + ",18\r\n", images.Single().BasicInfo);
+        }
+
+        [Fact]
+        public void PanoramicLegacy_MemoryReadFrontImageIsDecryptedIntoItsDirectionFolder()
+        {
+            // 621102 spec 01, 1 area: header 140 bytes, set size 140 + 19200 (trigger slot 5),
+            // start address 11000000, 1 storable image per set, 1 set of 1, sampling 10 (slot 5).
+            string readInfo = "621102" + "01" + "0000" + "8C" + new string('0', 40) + "00004B8C" + new string('0', 8)
+                + "11000000" + new string('0', 168) + "01" + "01" + "01" + "0000" + new string('0', 10) + "0A";
+            // Header: trigger 0x12 (18), trip 5, time 0x64, overwrite 1, offset 0, encrypted,
+            // front 0 pre / 1 trigger-point / 0 post images, no other direction, written.
+            string header = "1200" + "0005" + "00000064" + "000001" + "00" + "01" + "000100" + new string('0', 18)
+                + new string('0', 19 * 12) + "01";
+            // Address: area 1, set 1, then FF for the header or direction/image number (0x0B:
+            // front, first image after the 10 pre-trigger slots), then the offset in the image.
+            // The header read is 4 bytes longer than the header; only the header fills its slot.
+            string log = WriteLog("pvm01.log", "621101" + "02" + "0202020202020202", "62110301", readInfo.PadRight(306, '0'),
+                "2315" + "00" + "11FF0000" + "90", "63" + header + "00000000",
+                "2315" + "00" + "110B0000" + "02", "63" + "0180");
+            var images = new List<ImageFFDExtractData>();
+            var errors = new List<ErrorImageFFDExtractData>();
+            PVMImageFFDExtractor.Extract(log, _dir, images, errors, new AbsoluteTimeAnalyzer());
+            string outDir = Path.Combine(_dir, "out");
+            PVMImageFFDExtractor.Output(outDir, images, errors);
+
+            string set = Path.Combine(outDir, Resources.DIRNAME_PVMIMGFFD, Resources.DIRNAME_PVMIMGFFD_MEM01, Set1);
+            Assert.Equal(new[] { Resources.TEXT_PVMIMGFFD_FRONTWARD }, Directory.GetDirectories(set).Select(Path.GetFileName));
+            using (var bmp = new Bitmap(Path.Combine(set, Resources.TEXT_PVMIMGFFD_FRONTWARD, "000.bmp")))
+            {
+                Assert.Equal(new Size(160, 120), bmp.Size);
+                Assert.Equal(0x2A, bmp.GetPixel(0, 0).R);    // 0x01 bit-reversed to 0x80, XOR 0xAA
+                Assert.Equal(0xAB, bmp.GetPixel(1, 0).R);
+                Assert.Equal(0, bmp.GetPixel(159, 119).R);   // 0x55 gap fill
+            }
+            string csv = File.ReadAllText(Path.Combine(set, string.Format(Resources.FILENAME_CSV, 1)));
+            Assert.StartsWith(Resources.PVMIMGFFD_HEADERINFO_TRIP_COUNT + ",5,trip,\r\n", csv);
+            Assert.Contains("\n18,0005_00000064,", csv);
+            Assert.EndsWith(Resources.COLUMN_TRIGGER_KEY + ",18\r\n", images.Single().BasicInfo);
+        }
+
         // ---- log builders -------------------------------------------------------------------
 
         private List<ImageFFDExtractData> ExtractPksb(string trip0501)
