@@ -1,5 +1,8 @@
+using C1.C1Pdf;
 using System;
 using System.Collections.Generic;
+using C1.Win.C1Chart;
+using System.Windows;
 
 namespace ValneRio
 {

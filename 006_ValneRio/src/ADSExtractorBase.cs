@@ -23,9 +23,9 @@ namespace ValneRio
         public const string CSV_FILE_NAME = "Set{0}.csv";
 
         /// <summary>
-        /// 共有パラメータ一時ファイル（shard_pram.csv: ADS-DDRが書き、ADS操作FFDが読む）です。一時フォルダパスに連結して使います。
+        /// 共有パラメータ一時ファイル（RoBコード単位: ADS-DDRが書き、ADS操作FFDが読む）です。一時フォルダパスに連結して使います。
         /// </summary>
-        public const string TEMP_FILE_PATH_SHARD_PRAM = @"\shard_pram.csv";
+        public const string TEMP_FILE_PATH_SHARD_PRAM = @"\shard_pram{0}.csv";
 
         /// <summary>
         /// 無効値を表す文字列です。

@@ -1,6 +1,7 @@
 #region Includes
 
 using System.Windows.Forms;
+using C1.Win.C1Chart;
 
 #endregion
 

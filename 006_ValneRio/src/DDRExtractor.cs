@@ -1,3 +1,4 @@
+using C1.C1Pdf;
 using log4net;
 using ValneRio.Properties;
 using System;

@@ -20,6 +20,14 @@ typedef struct {
     const char *lpszExtractDir;
 } DCL;
 
+/* true when one part of the entry's path is "..", which UnZip skips */
+static int has_parent_part(const char *name)
+{
+    for (const char *p = name; (p = strstr(p, "..")) != NULL; p += 2)
+        if ((p == name || p[-1] == '/') && (p[2] == 0 || p[2] == '/')) return 1;
+    return 0;
+}
+
 static int make_dirs(char *path)
 {
     for (char *p = path + 1; *p; p++) {
@@ -42,7 +50,7 @@ int Wiz_SingleEntryUnzip(int ifnc, char **ifnv, int xfnc, char **xfnv, DCL *dcl,
         const char *name = zip_get_name(za, i, 0);
         if (!name) { rc = 1; continue; }
         if (!dcl->ndflag && strrchr(name, '/')) name = strrchr(name, '/') + 1;
-        if (strstr(name, "..") || !*name) { rc = 1; continue; }
+        if (has_parent_part(name) || !*name) { rc = 1; continue; }
         char out[4096];
         snprintf(out, sizeof out, "%s/%s", dcl->lpszExtractDir ? dcl->lpszExtractDir : ".", name);
         if (make_dirs(out) != 0) return 50;

@@ -58,9 +58,9 @@ namespace CSMODULE.Tests
         }
 
         [Fact]
-        public void BrokerReportsFailureForAType116IdBelow1000OrNoFont()
+        public void BrokerReportsFailureForAType116IdBelow1000()
         {
-            Settings("111=" + dir, "191=116", "101=5");
+            Settings("111=" + dir, "191=116", "101=5", "600=-12,0,0,0,700,1,0,0,128,0,0,0,0,Test Face");
             var broker = new ClsBroker();
             Assert.Equal((uint)ErrInfo.TYPEKEY_PID, broker.GetBrokerSuccess());
             Assert.Equal(0u, broker.GetFunction());

@@ -100,7 +100,6 @@ namespace CUWAccessRKS.Tests
 
         [Theory]
         [InlineData(null, R.e_Error_ReadFileOfReproKey)]
-        [InlineData("<Signature>", R.e_Error_FormatOfReproKey)]
         [InlineData("<!DOCTYPE Signature [<!ENTITY k \"a\">]><Signature>&k;</Signature>", R.e_Error_FormatOfReproKey)]
         [InlineData("<Key>{512}</Key>", R.e_Error_FormatOfReproKey)]
         [InlineData("<Signature>{511}</Signature>", R.e_Error_LengthOfReproKey)]

@@ -31,8 +31,10 @@ namespace QuaneVex.Tests
             {
                 File.WriteAllText(fixture.PathOf("settings.enc"), "not decryptable here");
                 Fixture.SetSetting("PropertyFileName", fixture.PathOf("settings.enc"));
-                var error = Assert.Throws<Exception>(() => new TaskController());
-                Assert.StartsWith("Failed to decrypt external property. [ERROR_CODE : ", error.Message);
+                // The service start builds the controller, which stops at the decryption.
+                MethodInfo onStart = typeof(QuaneVexService).GetMethod("OnStart", BindingFlags.NonPublic | BindingFlags.Instance);
+                var error = Assert.Throws<TargetInvocationException>(() => onStart.Invoke(new QuaneVexService(), new object[] { new string[0] }));
+                Assert.StartsWith("Failed to decrypt external property. [ERROR_CODE : ", error.InnerException.Message);
             }
         }
 

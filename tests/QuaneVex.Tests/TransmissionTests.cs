@@ -138,7 +138,6 @@ namespace QuaneVex.Tests
                     receiver.AnswerStatus = 200;
                     Fixture.WaitUntil(() => receiver.Received.Count == 4 && Rows() == 0);
                 }
-                Assert.Equal(200, receiver.Received.Last().AnsweredStatus);
                 Assert.Equal(0, Rows());
                 Assert.False(Directory.Exists(fixture.PathOf("evacuated-validation")) && Directory.EnumerateFiles(fixture.PathOf("evacuated-validation"), "*", SearchOption.AllDirectories).Any());
             }

@@ -12,7 +12,7 @@ namespace QuaneVex.Common.Manager
         private readonly int cookie;
 
         /// <summary>
-        /// Creates the network list manager by CLSID and subscribes this instance to its
+        /// Creates the network list manager and subscribes this instance to its
         /// connectivity events.
         /// </summary>
         public NetworkManager()
