@@ -210,17 +210,39 @@ namespace ValneRio.Tests
         }
 
         [Fact]
-        public void ImageIsLinkedToTheDdrRecordOfItsTripAndTime()
+        public void OpeningVdasLinksTheRearImageToTheDdrRecordOfItsTrip()
         {
-            var images = ExtractPksb(Trip0501);
-            DDRExtractorData sameTrip = DdrRecord(5, "10.5");
-            DDRExtractorData otherTrip = DdrRecord(6, "10.0");
+            // VCH spec 02, area 2 with two events of trigger 25 (0x19): trip 5 at 10.5 s and trip 6
+            // at 10.0 s; the rear image (trip 5, trigger 25, 10.0 s) belongs to the first only.
+            Func<string, string, string> ddrHeader = (trip, time) =>
+                ("19" + "00" + "00" + "00000000" + "000003" + trip + time + "00000100" + "00").PadRight(672 * 2, '0');
+            string ddr = string.Join("\\r\\n", "61B2" + "02".PadRight(18 * 2, '0'),
+                "61B1" + "07" + "000000" + string.Concat(Enumerable.Range(0, 7).Select(i => (0x100 * i).ToString("X8") + (i == 1 ? "02" : "00"))),
+                "A404380100" + "0000", "E404380100" + "0000" + ddrHeader("0005", "00000069"),
+                "A404380101" + "0000", "E404380101" + "0000" + ddrHeader("0006", "00000064"));
+            string rc = string.Join("\\r\\n", "62110302", "62203100", "EB31",
+                Eb("EB33", "2850", "00000201", Did("5134", "1900"), Trip0501, Odo0502, Time0507, Counter0511, Did("6019", Gradient(9600, 0))),
+                Eb("EB33", "2850", "00000401", Did("601A", Gradient(9600, 9600))));
+            string json = "{\"gardenor\":{\"carinfo\":{\"vin\":\"\",\"ecuinfo\":{\"airbag\":{\"hinban\":\"\",\"software\":\"\"}},\"tripcount\":\"\",\"odometer\":\"\"},"
+                + "\"pcsffd\":{\"data\":\"\"},\"absolutetime\":{\"data\":\"\"},\"ddr\":{\"data\":\"" + ddr + "\"},\"rcimg\":{\"data\":\"" + rc + "\"}}}";
+            string vdas = Path.Combine(_dir, "car.vdas");
+            using (var zip = new Ionic.Zip.ZipFile())
+            {
+                zip.AddEntry("car.json", Encoding.UTF8.GetBytes(json));
+                zip.Save(vdas);
+            }
+            MainForm.RegionCode = "NA";
+            MainForm.Language = "EN";
+            var controller = new MainFormController();
 
-            RCImageFFDExtractor.DataConecterToDDR(new List<DDRExtractorData> { sameTrip, otherTrip }, images);
+            Assert.True(controller.OnExtractVdasFile(vdas).Success);
+            Assert.True(controller.OnLoadVDasData().Success);
 
-            Assert.Same(images[0], sameTrip.ImageFFDExtractorDataList[0][0]);
-            Assert.Equal(-0.5, sameTrip.TriggerPointDiffList[0][0]);
-            Assert.Null(otherTrip.ImageFFDExtractorDataList[0][0]);
+            DDRExtractorData area2 = controller.DDRExtractorData[1];
+            Assert.Equal(2, area2.HeadDataList.Count);
+            Assert.Same(controller.PKSBImgFFDExtractorData.Single(), area2.ImageFFDExtractorDataList[0][0]);
+            Assert.Equal(-0.5, area2.TriggerPointDiffList[0][0]);
+            Assert.Null(area2.ImageFFDExtractorDataList[1][0]);
         }
 
         [Fact]
@@ -383,16 +405,6 @@ namespace ValneRio.Tests
             errors = new List<ErrorImageFFDExtractData>();
             RCImageFFDExtractor.Extract(log, new AbsoluteTimeAnalyzer(), ref images, ref errors);
             return images;
-        }
-
-        private static DDRExtractorData DdrRecord(int trip, string elapsed)
-        {
-            var ddr = new DDRExtractorData(1);
-            ddr.HeadDataList.Add(string.Format("{0},{1}\r\n{2},{3}\r\n{4},{5}\r\n", Resources.COLUMN_KEYCYCLE_KEY, trip,
-                Resources.COLUMN_ELAPSED_KEY, elapsed, Resources.COLUMN_TRIGGER_KEY, "25"));
-            ddr.ImageFFDExtractorDataList.Add(new List<ImageFFDExtractData> { null });
-            ddr.TriggerPointDiffList.Add(new List<double> { 0 });
-            return ddr;
         }
 
         private string WriteAdsLog(string rob, params string[] records)
