@@ -212,14 +212,15 @@ namespace ValneRio.Tests
         [Fact]
         public void OpeningVdasLinksTheRearImageToTheDdrRecordOfItsTrip()
         {
-            // VCH spec 02, area 2 with two events of trigger 25 (0x19): trip 5 at 10.5 s and trip 6
-            // at 10.0 s; the rear image (trip 5, trigger 25, 10.0 s) belongs to the first only.
+            // VCH spec 02, area 2 with three events: the first never read (no header), then trigger
+            // 25 (0x19) at trip 5, 10.5 s and at trip 6, 10.0 s; the rear image (trip 5, trigger 25,
+            // 10.0 s) belongs to the second event only.
             Func<string, string, string> ddrHeader = (trip, time) =>
                 ("19" + "00" + "00" + "00000000" + "000003" + trip + time + "00000100" + "00").PadRight(672 * 2, '0');
             string ddr = string.Join("\\r\\n", "61B2" + "02".PadRight(18 * 2, '0'),
-                "61B1" + "07" + "000000" + string.Concat(Enumerable.Range(0, 7).Select(i => (0x100 * i).ToString("X8") + (i == 1 ? "02" : "00"))),
-                "A404380100" + "0000", "E404380100" + "0000" + ddrHeader("0005", "00000069"),
-                "A404380101" + "0000", "E404380101" + "0000" + ddrHeader("0006", "00000064"));
+                "61B1" + "07" + "000000" + string.Concat(Enumerable.Range(0, 7).Select(i => (0x100 * i).ToString("X8") + (i == 1 ? "03" : "00"))),
+                "A404380101" + "0000", "E404380101" + "0000" + ddrHeader("0005", "00000069"),
+                "A404380102" + "0000", "E404380102" + "0000" + ddrHeader("0006", "00000064"));
             string rc = string.Join("\\r\\n", "62110302", "62203100", "EB31",
                 Eb("EB33", "2850", "00000201", Did("5134", "1900"), Trip0501, Odo0502, Time0507, Counter0511, Did("6019", Gradient(9600, 0))),
                 Eb("EB33", "2850", "00000401", Did("601A", Gradient(9600, 9600))));
@@ -239,10 +240,12 @@ namespace ValneRio.Tests
             Assert.True(controller.OnLoadVDasData().Success);
 
             DDRExtractorData area2 = controller.DDRExtractorData[1];
-            Assert.Equal(2, area2.HeadDataList.Count);
-            Assert.Same(controller.PKSBImgFFDExtractorData.Single(), area2.ImageFFDExtractorDataList[0][0]);
-            Assert.Equal(-0.5, area2.TriggerPointDiffList[0][0]);
-            Assert.Null(area2.ImageFFDExtractorDataList[1][0]);
+            Assert.Equal(3, area2.HeadDataList.Count);
+            Assert.Null(area2.HeadDataList[0]);
+            Assert.Null(area2.ImageFFDExtractorDataList[0][0]);
+            Assert.Same(controller.PKSBImgFFDExtractorData.Single(), area2.ImageFFDExtractorDataList[1][0]);
+            Assert.Equal(-0.5, area2.TriggerPointDiffList[1][0]);
+            Assert.Null(area2.ImageFFDExtractorDataList[2][0]);
         }
 
         [Fact]
@@ -283,6 +286,11 @@ namespace ValneRio.Tests
             var noImages = new List<ImageFFDExtractData>();
             var noErrors = new List<ErrorImageFFDExtractData>();
             Assert.Contains(Resources.ERROR_ADSIMGFFD_005, Assert.ThrowsAny<Exception>(() => ADSImageFFDExtractor.Extract(unknownRob, Path.Combine(_dir, "u"), ref noImages, ref noErrors, new AbsoluteTimeAnalyzer())).Message);
+
+            // A record flag of "no record" (621C0500) stops the ADS log with its message and no set.
+            string noRecord = WriteLog("norecord.log", "621C0500", "621C0701", "621C0600000000", "EB222820", AdsRecord("00000001", "00000064", Gradient(15680, 0)).Replace("{rob}", "2820"));
+            Assert.Equal(Resources.ERROR_ADSIMGFFD_002, Assert.ThrowsAny<Exception>(() => ADSImageFFDExtractor.Extract(noRecord, _dir, ref noImages, ref noErrors, new AbsoluteTimeAnalyzer())).Message);
+            Assert.Empty(noImages);
 
             // A TSS3 operation FFD log without any first trigger of a registered RoB is rejected.
             string tss3 = WriteLog("tss3.log", "EB129999", "EB1399990001000000");

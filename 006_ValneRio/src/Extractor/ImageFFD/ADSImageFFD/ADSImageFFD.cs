@@ -25,10 +25,13 @@ namespace ValneRio.Extractor.ImageFFD.ADSImageFFD
         private const int FRAME_NUMBER_LENGTH = 8;
         private const int DID_DATA_INDEX = 18;
 
-        /// <summary>621C05: 記録フラグが立っているか</summary>
-        internal static bool IsValidRecordFlag(string data)
+        /// <summary>621C05: 記録フラグが立っていなければ例外</summary>
+        internal static void IsValidRecordFlag(string data)
         {
-            return data.StartsWith(LOG_RECORD_FLAG) && data.Length >= HEADER_LENGTH + 2 && data.Substring(HEADER_LENGTH, 2) != "00";
+            if (!data.StartsWith(LOG_RECORD_FLAG) || data.Length < HEADER_LENGTH + 2 || data.Substring(HEADER_LENGTH, 2) == "00")
+            {
+                throw new System.IO.InvalidDataException(Resources.ERROR_ADSIMGFFD_002);
+            }
         }
 
         /// <summary>621C07: 仕様No. (2桁)</summary>
@@ -37,10 +40,13 @@ namespace ValneRio.Extractor.ImageFFD.ADSImageFFD
             return data.Length >= HEADER_LENGTH + 2 ? data.Substring(HEADER_LENGTH, 2) : string.Empty;
         }
 
-        /// <summary>621C06: 読出し情報が仕様の長さを満たすか</summary>
-        internal static bool IsValidReadInfo(string data)
+        /// <summary>621C06: 読出し情報が仕様の長さに満たなければ例外</summary>
+        internal static void IsValidReadInfo(string data)
         {
-            return data.Length >= HEADER_LENGTH + ADSDataTable.Instance.ReadInfo.GetReadInfoLength();
+            if (data.Length < HEADER_LENGTH + ADSDataTable.Instance.ReadInfo.GetReadInfoLength())
+            {
+                throw new System.IO.InvalidDataException(Resources.ERROR_ADSIMGFFD_003);
+            }
         }
 
         /// <summary>EB22: トリップのカメラユニット</summary>

@@ -119,6 +119,7 @@ namespace ValneRio.Extractor.ImageFFD.Common
                 {
                     if (headData == null)
                     {
+                        index++;
                         continue;
                     }
 
