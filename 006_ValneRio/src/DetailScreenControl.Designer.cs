@@ -29,7 +29,11 @@ namespace ValneRio
             this.tbar = new ValneRio.TrackBar();
             this.dgvParameter = new System.Windows.Forms.DataGridView();
             this.pnlChart = new System.Windows.Forms.Panel();
+            this.lbImageFFD = new System.Windows.Forms.Label();
+            this.lbImageNumber = new System.Windows.Forms.Label();
+            this.pbImage = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.tbar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbImage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvParameter)).BeginInit();
             this.SuspendLayout();
             // 
@@ -84,6 +88,23 @@ namespace ValneRio
             this.pnlChart.Name = "pnlChart";
             this.pnlChart.Size = new System.Drawing.Size(676, 400);
             // 
+            // lbImageFFD / lbImageNumber / pbImage: the linked image nearest the track bar's time
+            // 
+            this.lbImageFFD.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.lbImageFFD.AutoSize = true;
+            this.lbImageFFD.Location = new System.Drawing.Point(660, 8);
+            this.lbImageFFD.Name = "lbImageFFD";
+            this.lbImageNumber.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.lbImageNumber.AutoSize = true;
+            this.lbImageNumber.Location = new System.Drawing.Point(660, 28);
+            this.lbImageNumber.Name = "lbImageNumber";
+            this.pbImage.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.pbImage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pbImage.Location = new System.Drawing.Point(832, 8);
+            this.pbImage.Name = "pbImage";
+            this.pbImage.Size = new System.Drawing.Size(160, 128);
+            this.pbImage.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            // 
             // DetailScreenControl
             // 
             this.Controls.Add(this.lbTitle);
@@ -92,10 +113,14 @@ namespace ValneRio
             this.Controls.Add(this.tbar);
             this.Controls.Add(this.dgvParameter);
             this.Controls.Add(this.pnlChart);
+            this.Controls.Add(this.lbImageFFD);
+            this.Controls.Add(this.lbImageNumber);
+            this.Controls.Add(this.pbImage);
             this.Name = "DetailScreenControl";
             this.Size = new System.Drawing.Size(1000, 600);
             ((System.ComponentModel.ISupportInitialize)(this.tbar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvParameter)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbImage)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -114,5 +139,8 @@ namespace ValneRio
         protected ValneRio.TrackBar tbar;
         protected System.Windows.Forms.DataGridView dgvParameter;
         private System.Windows.Forms.Panel pnlChart;
+        private System.Windows.Forms.Label lbImageFFD;
+        private System.Windows.Forms.Label lbImageNumber;
+        private System.Windows.Forms.PictureBox pbImage;
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ValneRio.Properties;
 
@@ -66,6 +67,7 @@ namespace ValneRio
             base.OnLoad(e);
             SetDataSetInformation();
 
+            lbImageFFD.Text = Resources.DETAIL_IMAGEFFD;
             dgvParameter.Columns.Clear();
             dgvParameter.Columns.Add("Parameter", Resources.DETAIL_COLNAME_PARAMETER);
             dgvParameter.Columns.Add("Value", Resources.DETAIL_COLNAME_VALUE);
@@ -114,6 +116,31 @@ namespace ValneRio
                 int index = Array.IndexOf(_detailsData.ParametersName, key);
                 gridRow.Cells[1].Value = index < row.Length ? ConvertValue(key, row[index]) : string.Empty;
             }
+            ShowImage();
+        }
+
+        /// <summary>
+        /// Shows the linked image whose time is nearest the track bar's time (a PVM set's front
+        /// image) with its number; with no image the box stays empty.
+        /// </summary>
+        private void ShowImage()
+        {
+            double now = Convert.ToDouble(_timeStampMap[tbar.Value]);
+            double time, gap = double.MaxValue;
+            int nearest = -1;
+            for (int i = 0; i < _imgTimeStampMap.Count; i++)
+            {
+                if (double.TryParse(_imgTimeStampMap[i], out time) && Math.Abs(time - now) < gap)
+                {
+                    nearest = i;
+                    gap = Math.Abs(time - now);
+                }
+            }
+            pbImage.Image = nearest < 0 ? null
+                : ImageFFD.PVMImageFFDList != null ? ImageFFD.PVMImageFFDList[nearest].ImageFront
+                : ImageFFD.ImageFFDJpegList != null ? ImageFFD.ImageFFDJpegList[nearest].Image
+                : ImageFFD.ImageFFDList[nearest].Image;
+            lbImageNumber.Text = nearest < 0 ? string.Empty : string.Format("{0} {1}", Resources.DETAIL_IMAGE_NUMBER, nearest + 1);
         }
 
         private string ConvertValue(string key, string value)
@@ -172,8 +199,9 @@ namespace ValneRio
         /// <summary>
         /// Seconds from the trigger sample for every sample, from the time-stamp column (the names
         /// SetInVdasData also looks for): "yyyy-MM-dd-HH:mm:ss.fff" times give the difference to
-        /// the trigger sample's time, numbers are taken as they are; otherwise the sample's offset
-        /// from the trigger row is used.
+        /// the trigger sample's time, stamps without a clock time such as "0045_00000258-15500"
+        /// give the signed ms offset after their last +/- in seconds, numbers are taken as they
+        /// are; otherwise the sample's offset from the trigger row is used.
         /// </summary>
         private static List<string> CreateTimeStampMap(ParameterInfo info)
         {
@@ -196,9 +224,14 @@ namespace ValneRio
             {
                 DateTime time;
                 double seconds;
+                Match offset = Regex.Match(cell(i) ?? string.Empty, @"^\w+_\w+?\+?([+-]\d+)$");
                 if (hasTriggerTime && DateTime.TryParseExact(cell(i), format, CultureInfo.InvariantCulture, DateTimeStyles.None, out time))
                 {
                     map.Add(Math.Round((time - triggerTime).TotalSeconds, 3).ToString());
+                }
+                else if (offset.Success)
+                {
+                    map.Add((double.Parse(offset.Groups[1].Value, CultureInfo.InvariantCulture) / 1000).ToString());
                 }
                 else if (double.TryParse(cell(i), out seconds))
                 {

@@ -37,7 +37,10 @@ namespace ValneRio
                 return;
             }
             ParametersName = (csvRows[0] ?? string.Empty).Split(',');
-            ParametersValue = csvRows.Skip(1).Where(row => row != null).Select(row => row.Split(',')).ToList();
+            // A row shorter than the header (a sample that was never sent) gets empty cells up to
+            // the header's length, so callers can index every row by the header's column.
+            ParametersValue = csvRows.Skip(1).Where(row => row != null).Select(row => row.Split(','))
+                .Select(cells => cells.Length < ParametersName.Length ? cells.Concat(Enumerable.Repeat(string.Empty, ParametersName.Length - cells.Length)).ToArray() : cells).ToList();
         }
     }
 }

@@ -364,8 +364,8 @@ namespace ValneRio.Tests
             Assert.Equal("20", value(trigger, Resources.FFD_GSP_ID_0174));
             Assert.Equal("-30", value(p.ParametersValue[3], Resources.FFD_GSP_ID_0174));
             Assert.Equal(p.ParametersName.Length, p.ParametersValue[0].Length);
-            // A slot with no frame keeps only its time.
-            Assert.Equal(6, p.ParametersValue[1].Length);
+            // A slot with no frame keeps only its time; empty cells pad it to the header's length.
+            Assert.Equal(Enumerable.Repeat("", p.ParametersName.Length - 6), p.ParametersValue[1].Skip(6));
 
             IxrorioFFDAnalyzer.Output(dir, list);
 

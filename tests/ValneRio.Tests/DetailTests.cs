@@ -58,12 +58,12 @@ namespace ValneRio.Tests
             };
         }
 
-        private VehicleControlHistory ShowVchDetail(out ParameterInfo info)
+        private VehicleControlHistory ShowVchDetail(out ParameterInfo info, string[] rows = null, ImageFFDExtractData imageFFD = null)
         {
             var ddr = new DDRExtractorData(1);
             ddr.HeadDataList.Add(string.Format("{0},12\r\n{1},65.5\r\n{2},1\r\n",
                 R("COLUMN_KEYCYCLE_KEY"), R("COLUMN_ELAPSED_KEY"), R("COLUMN_TRIGGER_KEY")));
-            info = new ParameterInfo(VchRows());
+            info = new ParameterInfo(rows ?? VchRows());
             ddr.ParameterInfoList.Add(info);
             ddr.ImageFFDExtractorDataList.Add(new List<ImageFFDExtractData> { null });
             ddr.TriggerPointDiffList.Add(new List<double> { 0 });
@@ -71,7 +71,7 @@ namespace ValneRio.Tests
 
             var grid = (DataGridView)_list.Controls.Find("dgvVCH", true)[0];
             grid.CurrentCell = grid[0, 0];
-            var detail = new VehicleControlHistory(_list.SelectedVdasData, info, null, 0);
+            var detail = new VehicleControlHistory(_list.SelectedVdasData, info, imageFFD, 0);
             _detailForm.Controls.Add(detail);
             _detailForm.Show();
             return detail;
@@ -109,11 +109,45 @@ namespace ValneRio.Tests
         }
 
         [Fact]
-        public void FfdDetailShowsTheRecord()
+        public void VchDetailReadsStampsWithoutClockTimeAsMsOffsets()
+        {
+            ParameterInfo info;
+            VehicleControlHistory detail = ShowVchDetail(out info, new[]
+            {
+                string.Join(",", R("DDR_ID_TRIGGER"), R("DDR_ID_TIMESTAMP"), "Speed"),
+                "*,0045_00000258+0,20",
+                ",0045_00000258-15500,10",
+                ",0045_00000258-500,15",
+            });
+
+            Assert.Equal(new[] { "0", "-15.5", "-0.5" }, detail.OpeFFDorDDR_TimeStampMap);
+        }
+
+        [Fact]
+        public void DetailShowsTheFrontImageNearestTheTrackBarTime()
+        {
+            Bitmap[] fronts = { new Bitmap(4, 4), new Bitmap(4, 4) };
+            var images = new List<PVMImageFFD>
+            {
+                new PVMImageFFD(fronts[0], new Bitmap(4, 4), null, null, "-0.3"),
+                new PVMImageFFD(fronts[1], new Bitmap(4, 4), null, null, "0.4"),
+            };
+            ParameterInfo info;
+            VehicleControlHistory detail = ShowVchDetail(out info, null, new ImageFFDExtractData("", images, new List<bool> { true, true }, ""));
+            var picture = (PictureBox)detail.Controls.Find("pbImage", true)[0];
+
+            // The screen opens on the trigger (0 s): the first image (-0.3 s) is the nearest.
+            Assert.Same(fronts[0], picture.Image);
+            ((ValneRio.TrackBar)detail.Controls.Find("tbar", true)[0]).Value = 2;
+            Assert.Same(fronts[1], picture.Image);
+            Assert.Equal(R("DETAIL_IMAGE_NUMBER") + " 2", Text(detail, "lbImageNumber"));
+        }
+
+        private FreezeFrameData ShowFfdDetail(params string[] rows)
         {
             string info = string.Format("{0},7\r\n{1},3.0\r\n{2},2\r\n",
                 R("COLUMN_KEYCYCLE_KEY"), R("COLUMN_ELAPSED_KEY"), R("COLUMN_SET_NO_KEY"));
-            var ope = new OperationFFDExtractData(info, new[] { "Trigger," + R("FFD_GSP_ID_0193") + ",Speed", ",-0.5,40", "*,0.0,41" }, "", "1_0");
+            var ope = new OperationFFDExtractData(info, new[] { "Trigger," + R("FFD_GSP_ID_0193") + ",Speed" }.Concat(rows).ToArray(), "", "1_0");
             _list.SetVdasData(new List<DDRExtractorData>(), new List<ADSExtractorData>(), new List<FFDExtractData> { new FFDExtractData(ope) }, new List<ADSExtractorData>());
             var tabs = (TabControl)_list.Controls.Find("tabSetInVdasData", true)[0];
             tabs.SelectedIndex = 1;
@@ -123,6 +157,13 @@ namespace ValneRio.Tests
             var detail = new FreezeFrameData(_list.SelectedVdasData, ope.ParameterInfo, null, 0);
             _detailForm.Controls.Add(detail);
             _detailForm.Show();
+            return detail;
+        }
+
+        [Fact]
+        public void FfdDetailShowsTheRecord()
+        {
+            FreezeFrameData detail = ShowFfdDetail(",-0.5,40", "*,0.0,41");
 
             Assert.Equal("7", Text(detail, "lbValue1"));
             Assert.Equal("2", Text(detail, "lbValue2"));
@@ -130,6 +171,18 @@ namespace ValneRio.Tests
             Assert.Equal("00:00:03.0", Text(detail, "lbValue5"));
             Assert.Equal("41", Value(detail, "Speed"));
             Assert.Equal("0.0", Text(detail, "lbValue4"));
+        }
+
+        [Fact]
+        public void FfdChartTakesASampleThatWasNeverSent()
+        {
+            FreezeFrameData detail = ShowFfdDetail(",-1.0,39", ",-0.5", "*,0.0,41");
+            var grid = (DataGridView)detail.Controls.Find("dgvParameter", true)[0];
+            int speed = detail.ParameterRowCollection.Cast<DataGridViewRow>().First(row => "Speed".Equals(row.Cells[0].Value)).Index;
+
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, speed) });
+
+            Assert.Single(detail.Controls.Find("pnlChart", true)[0].Controls.OfType<ChartControl>());
         }
 
         [Fact]
