@@ -10,6 +10,23 @@ namespace ValneRio
 	/// </summary>
 	public class CSVFileCreator
 	{
+        /// <summary>
+        /// The key cycle of a trip count as the CSV writes it (empty when there is none).
+        /// </summary>
+        public static string ConvertTripCount(string tripcount)
+        {
+            string stripcount = "";
+            if (tripcount != "")
+            {
+                // Only the first four hex characters (the trip count) go into the CSV, in
+                // decimal, for example "0012_..." becomes "18". Anything not in
+                // TripCountAnalyzer's format throws FormatException or
+                // ArgumentOutOfRangeException.
+                stripcount = Convert.ToInt32(tripcount.Substring(0, 4), 16).ToString();
+            }
+            return stripcount;
+        }
+
         public static void Create(string writeFile, BasicInfoCls basicInfo)
         {
             // Overwrites any existing file and writes UTF-8 with a byte-order mark.
@@ -18,15 +35,7 @@ namespace ValneRio
                 //headerライン
                 string strHeader = ValneRio.Properties.Resources.CarInfoBaseValue
                                     + ValneRio.Properties.Resources.CommonInfoBaseValue;
-                string stripcount = "";
-                if (basicInfo.carinfo.tripcount != "")
-                {
-                    // Only the first four hex characters (the trip count) go into the CSV, in
-                    // decimal, for example "0012_..." becomes "18". Anything not in
-                    // TripCountAnalyzer's format throws FormatException or
-                    // ArgumentOutOfRangeException.
-                    stripcount = Convert.ToInt32(basicInfo.carinfo.tripcount.Substring(0, 4), 16).ToString();
-                }
+                string stripcount = ConvertTripCount(basicInfo.carinfo.tripcount);
                 // A null value for any of these properties would make Replace remove that
                 // placeholder.
                 strHeader = strHeader.Replace("dummy_vin", basicInfo.carinfo.vin)

@@ -21,6 +21,9 @@ namespace ValneRio
             this.menuOutputData = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.menuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuHelp = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuParameterManual = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.grpBasicInfo = new System.Windows.Forms.GroupBox();
             this.lbVin = new System.Windows.Forms.Label();
             this.lbVinValue = new System.Windows.Forms.Label();
@@ -53,7 +56,8 @@ namespace ValneRio
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.menuFile});
+            this.menuFile,
+            this.menuHelp});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1000, 24);
@@ -91,6 +95,26 @@ namespace ValneRio
             this.menuExit.Name = "menuExit";
             this.menuExit.Text = global::ValneRio.Properties.Resources.MAINFORM_MENU_EXIT;
             this.menuExit.Click += new System.EventHandler(this.Exit_Click);
+            // 
+            // menuHelp
+            // 
+            this.menuHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuParameterManual,
+            this.menuAbout});
+            this.menuHelp.Name = "menuHelp";
+            this.menuHelp.Text = global::ValneRio.Properties.Resources.MAINFORM_MENU_HELP;
+            // 
+            // menuParameterManual
+            // 
+            this.menuParameterManual.Name = "menuParameterManual";
+            this.menuParameterManual.Text = global::ValneRio.Properties.Resources.MAINFORM_MENU_PARAMETER_MANUAL;
+            this.menuParameterManual.Click += new System.EventHandler(this.menuParameterManual_Click);
+            // 
+            // menuAbout
+            // 
+            this.menuAbout.Name = "menuAbout";
+            this.menuAbout.Text = global::ValneRio.Properties.Resources.MAINFORM_MENU_ABOUT_IXRORIO_DATA_VIEWER;
+            this.menuAbout.Click += new System.EventHandler(this.menuAbout_Click);
             // 
             // grpBasicInfo
             // 
@@ -342,6 +366,9 @@ namespace ValneRio
         private System.Windows.Forms.ToolStripMenuItem menuOutputData;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem menuExit;
+        private System.Windows.Forms.ToolStripMenuItem menuHelp;
+        private System.Windows.Forms.ToolStripMenuItem menuParameterManual;
+        private System.Windows.Forms.ToolStripMenuItem menuAbout;
         private System.Windows.Forms.GroupBox grpBasicInfo;
         private System.Windows.Forms.Label lbVin;
         private System.Windows.Forms.Label lbVinValue;

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using ValneRio.Properties;
 
@@ -51,6 +53,11 @@ namespace ValneRio
             Result ret = Controller.OnExtractVdasFile(filePath);
             if (ret.HasError)
             {
+                // The temp folder of the file shown before is gone: its records are no longer shown.
+                SetBasicInfo(new BasicInfoCls());
+                setInVdasData1.SetVdasData(new List<DDRExtractorData>(), new List<ADSExtractorData>(),
+                                           new List<FFDExtractData>(), new List<ADSExtractorData>());
+                menuOutputData.Enabled = false;
                 return ret;
             }
             ret = Controller.OnLoadVDasData();
@@ -149,7 +156,7 @@ namespace ValneRio
         private void SetBasicInfo(BasicInfoCls basicInfo)
         {
             lbVinValue.Text = basicInfo.carinfo.vin;
-            lbKeyCycleValue.Text = basicInfo.carinfo.tripcount;
+            lbKeyCycleValue.Text = CSVFileCreator.ConvertTripCount(basicInfo.carinfo.tripcount);
             lbOdoValue.Text = basicInfo.carinfo.odometer;
             lbPartsNoValue.Text = basicInfo.carinfo.ecuinfo.airbag.hinban;
             lbSoftwareValue.Text = basicInfo.carinfo.ecuinfo.airbag.software;
@@ -240,6 +247,27 @@ namespace ValneRio
                 new ReportCreater(dialog.FileName).outputPdfReport(Controller.BasicInfo, setInVdasData1.SelectedTabText,
                                                                    detailScreen, lwParameters, Path.GetFileName(Controller.VdasFilePath));
             }
+        }
+
+        private void menuParameterManual_Click(object sender, EventArgs e)
+        {
+            string helpFile = Path.Combine(Application.StartupPath, MainForm.Language.Equals(Define.LANGUAGE_JAPANESE)
+                                               ? Settings.Default.HELPFILE_PATH_JA : Settings.Default.HELPFILE_PATH);
+            if (!File.Exists(helpFile))
+            {
+                MessageBox.Show(this, Resources.ERROR_NOT_FOUND_HELPFILE, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            Help.ShowHelp(this, helpFile);
+        }
+
+        private void menuAbout_Click(object sender, EventArgs e)
+        {
+            Version version = Assembly.GetExecutingAssembly().GetName().Version;
+            MessageBox.Show(this, Resources.ABOUTFORM_TOOLNAME + "\r\n"
+                            + string.Format(Resources.ABOUTFORM_VERSION, version.ToString(2), version.Build) + "\r\n"
+                            + Resources.ABOUTFORM_COPY + "\r\n\r\n" + Resources.ABOUTFORM_C1NAME + "\r\n" + Resources.ABOUTFORM_C1COPY,
+                            Resources.ABOUTFORM_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void Exit_Click(object sender, EventArgs e)

@@ -146,6 +146,8 @@ namespace ValneRio.Tests
                 Assert.Equal(vdas, form.Controller.VdasFilePath);
                 Assert.Equal(VIN, form.Controller.BasicInfo.carinfo.vin);
                 Assert.Equal("1000km", form.Controller.BasicInfo.carinfo.odometer);
+                // The key cycle box shows the key cycle as the CSV does: 0x0012 = 18.
+                Assert.Equal("18", form.Controls.Find("lbKeyCycleValue", true).Single().Text);
                 Assert.Equal(11, form.Controller.DDRExtractorData.Count);
                 Assert.Single(form.Controller.DDRExtractorData[1].HeadDataList);
                 Assert.Empty(form.Controller.OpeFFDExtractorData);
@@ -188,6 +190,25 @@ namespace ValneRio.Tests
                 // The key cycle goes in as a decimal number: 0x0012 = 18.
                 Assert.Contains("18", carInfo);
                 Assert.True(File.Exists(Path.Combine(outFolder, "car", "Result.txt")));
+            }
+        }
+
+        [Fact]
+        public void FailedOpenClearsTheRecordsOfTheFileBefore()
+        {
+            string vdas = MakeVdas("car.vdas", Tuple.Create("car.json", VdasJson(VchLog())));
+            string broken = Path.Combine(dir, "notzip.vdas");
+            File.WriteAllText(broken, VdasJson(""));
+            using (MainForm form = NewMainForm())
+            {
+                form.OpenVdasFile(vdas);
+
+                Assert.False(form.OpenVdasFile(broken).Success);
+
+                // The first file's logs are gone with its temp folder: nothing of it is left to show, print or output.
+                Assert.Equal(0, Grid(form, "dgvVCH").Rows.Count);
+                Assert.Equal("", form.Controls.Find("lbVinValue", true).Single().Text);
+                Assert.False(((ToolStripMenuItem)form.MainMenuStrip.Items["menuFile"]).DropDownItems["menuOutputData"].Enabled);
             }
         }
 
