@@ -4,7 +4,7 @@
  * EbReadPara, EbGetPara, EbGetStringLen, EbGetString, EbGetDataSize, EbGetpData.
  * EbReadPara reads the settings file: the file named by the environment variable EVBBROKER_INI,
  * else eVbBroker.ini beside this library. Lines are "<id>=<value>" ('#' starts a comment):
- * numbers for EbGetPara, text for EbGetString, and for data item 600 a LOGFONTA written as
+ * decimal numbers for EbGetPara, text for EbGetString, and for data item 600 a LOGFONTA written as
  * "height,width,escapement,orientation,weight,italic,underline,strikeout,charset,
  * outprecision,clipprecision,quality,pitchandfamily,face name".
  * String 111 (the application folder) not in the file is the folder holding this library.
@@ -94,7 +94,7 @@ uint32_t EbReadPara(void)
 uint32_t EbGetPara(uint32_t id)
 {
     const char *v = lookup(id);
-    return v ? (uint32_t)strtoul(v, NULL, 0) : 0;
+    return v ? (uint32_t)strtoul(v, NULL, 10) : 0;
 }
 
 /* Length with the terminating NUL, as ClsBroker sizes its buffer with it. */
