@@ -1,6 +1,6 @@
 // Stand-in for the host tool that 006_ValneRio (LibWebSoccket.WebSocket) talks to: a small
 // WebSocket server on 127.0.0.1, ports 50013-50015, answering the JSON commands the client sends
-// (CN000001/2/3, LN000004, IF000012, UP000004). The licence answer always refuses.
+// (CN000001/2/3, LN000004). The licence answer always refuses.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -294,17 +294,6 @@ namespace HostTool
                     // The stand-in never grants a licence.
                     reply.ApiArgs.LicenseStatus = LicenseStatusRefused;
                     break;
-                case "IF000012":
-                    reply.ApiArgs.FileData = Setting("region");
-                    break;
-                case "UP000004":
-                    reply.ApiArgs.UserProfile = Json.Write(new UserProfile
-                    {
-                        Header = new ProfileHeader { UserId = "0", UserName = Environment.UserName },
-                        Body = new ProfileBody { Language = new ProfileLanguage { Code = Setting("language") } },
-                        Footer = new ProfileFooter { Hash = "" }
-                    });
-                    break;
                 default:
                     reply.ResultInfo.Result = -1;
                     break;
@@ -366,8 +355,6 @@ namespace HostTool
         {
             [DataMember(Name = "challengeCode", EmitDefaultValue = false)] public string ChallengeCode;
             [DataMember(Name = "licenseStatus", EmitDefaultValue = false)] public int? LicenseStatus;
-            [DataMember(Name = "fileData", EmitDefaultValue = false)] public string FileData;
-            [DataMember(Name = "userProfile", EmitDefaultValue = false)] public string UserProfile;
         }
 
         [DataContract]
@@ -377,39 +364,6 @@ namespace HostTool
             [DataMember(Name = "resultInfo")] public ResultInfo ResultInfo;
             [DataMember(Name = "apiArgs")] public ReplyArgs ApiArgs;
             [DataMember(Name = "free", EmitDefaultValue = false)] public Free Free;
-        }
-
-        [DataContract]
-        private class UserProfile
-        {
-            [DataMember(Name = "header")] public ProfileHeader Header;
-            [DataMember(Name = "body")] public ProfileBody Body;
-            [DataMember(Name = "footer")] public ProfileFooter Footer;
-        }
-
-        [DataContract]
-        private class ProfileHeader
-        {
-            [DataMember(Name = "userId")] public string UserId;
-            [DataMember(Name = "userName")] public string UserName;
-        }
-
-        [DataContract]
-        private class ProfileBody
-        {
-            [DataMember(Name = "language")] public ProfileLanguage Language;
-        }
-
-        [DataContract]
-        private class ProfileLanguage
-        {
-            [DataMember(Name = "code")] public string Code;
-        }
-
-        [DataContract]
-        private class ProfileFooter
-        {
-            [DataMember(Name = "hash")] public string Hash;
         }
 
         private static class Json

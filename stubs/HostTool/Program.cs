@@ -1,6 +1,6 @@
 // Stand-in for the host tool that 006_ValneRio talks to: starts the WebSocket server on
 // 127.0.0.1 (ports 50013-50015) with the settings file given as the argument (default:
-// HostTool.settings beside the exe) and runs until Enter is pressed or the process is ended.
+// HostTool.settings beside the exe) and runs until the process is ended (e.g. kill with its pid).
 using System;
 using System.IO;
 using System.Threading;
@@ -16,12 +16,7 @@ namespace HostTool
             var server = new HostToolServer(settingsFile);
             server.Start();
             Console.WriteLine("Host tool stand-in listening on 127.0.0.1 ports " + string.Join(", ", HostToolServer.Ports));
-            if (Console.IsInputRedirected)
-            {
-                Thread.Sleep(Timeout.Infinite);
-            }
-            Console.ReadLine();
-            server.Stop();
+            Thread.Sleep(Timeout.Infinite);
         }
     }
 }
