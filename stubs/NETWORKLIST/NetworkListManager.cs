@@ -3,7 +3,8 @@
 // Only what QuaneVex calls: GetConnectivity and the connection point for
 // INetworkListManagerEvents. It answers from this machine's network interfaces
 // (System.Net.NetworkInformation) and raises ConnectivityChanged when a check, every two
-// seconds while a sink is advised, finds the connectivity changed. (Polling, because Mono's
+// seconds while a sink is advised, finds the connectivity changed; an exception from a sink
+// stays in the stand-in, as a COM event source gets it as an error. (Polling, because Mono's
 // NetworkChange events crash the process when handlers come and go.)
 // Compiled into QuaneVex.exe, like the embedded interop types it replaces.
 using System;
@@ -137,7 +138,14 @@ namespace NETWORKLIST
                 }
                 foreach (INetworkListManagerEvents sink in targets)
                 {
-                    sink.ConnectivityChanged(connectivity);
+                    try
+                    {
+                        sink.ConnectivityChanged(connectivity);
+                    }
+                    catch (Exception)
+                    {
+                        // As with COM, a sink's exception goes back to the source as an error; the source goes on.
+                    }
                 }
             }
 
