@@ -34,7 +34,7 @@ namespace ValneRio.Tests
         public void StartEndsWhenTheLicenceIsNotInstalled()
         {
             string settings = Path.Combine(dir, "HostTool.settings");
-            File.WriteAllText(settings, "region=NA\nlanguage=EN\nsalt=YOUR_SALT_VALUE\n");
+            File.WriteAllText(settings, "salt=YOUR_SALT_VALUE\n");
             var server = new HostTool.HostToolServer(settings);
             server.Start();
             try
