@@ -20,6 +20,8 @@ namespace ValneRio
 
         private readonly ParameterInfo _detailsData;
 
+        private readonly List<string[]> _rows;
+
         private readonly SelectItemKey _selectItemKey;
 
         private readonly string _tabText;
@@ -38,7 +40,12 @@ namespace ValneRio
             _selectItemKey = selectedVdasData.DataGridView.CurrentRow.Tag as SelectItemKey;
             _tabText = selectedVdasData.TabControl.SelectedTab.Text;
             ImageFFD = imgFFD;
-            _timeStampMap = CreateTimeStampMap(detailsData);
+            // The samples in time order (DDR rows come trigger first); the stable order keeps rows
+            // already in time order (operation FFD) as they are. The controller's rows stay as decoded.
+            List<string> map = CreateTimeStampMap(detailsData);
+            int[] order = Enumerable.Range(0, map.Count).OrderBy(i => Convert.ToDouble(map[i])).ToArray();
+            _rows = order.Select(i => detailsData.ParametersValue[i]).ToList();
+            _timeStampMap = order.Select(i => map[i]).ToList();
             _imgTimeStampMap = CreateImageTimeStampMap(imgFFD, timeDiff);
         }
 
@@ -48,7 +55,7 @@ namespace ValneRio
 
         public string[] DetailHedder { get { return _detailsData.ParametersName; } }
 
-        public List<string[]> OpeFFDorDDR_DetaisData { get { return _detailsData.ParametersValue; } }
+        public List<string[]> OpeFFDorDDR_DetaisData { get { return _rows; } }
 
         /// <summary>Time of every sample in seconds from the trigger sample.</summary>
         public List<string> OpeFFDorDDR_TimeStampMap { get { return _timeStampMap; } }
@@ -80,8 +87,8 @@ namespace ValneRio
 
             // The track bar starts on the trigger sample ("*"), or on the first one.
             tbar.Minimum = 0;
-            tbar.Maximum = Math.Max(0, _detailsData.ParametersValue.Count - 1);
-            tbar.Value = Math.Max(0, TriggerIndex(_detailsData));
+            tbar.Maximum = Math.Max(0, _rows.Count - 1);
+            tbar.Value = Math.Max(0, TriggerIndex(_rows));
             ShowValues();
             ShowChart(null);
         }
@@ -94,7 +101,7 @@ namespace ValneRio
         private void tbar_ValueChanged(object sender, EventArgs e)
         {
             ShowValues();
-            if (_chartControl != null && _detailsData.ParametersValue.Count > 1)
+            if (_chartControl != null && _rows.Count > 1)
             {
                 _chartControl.SetCurrentValue(tbar.Value);
                 _chartControl.Refresh();
@@ -104,11 +111,11 @@ namespace ValneRio
         /// <summary>Shows every parameter's value (display-converted) at the track bar position.</summary>
         private void ShowValues()
         {
-            if (_detailsData.ParametersValue.Count == 0)
+            if (_rows.Count == 0)
             {
                 return;
             }
-            string[] row = _detailsData.ParametersValue[tbar.Value];
+            string[] row = _rows[tbar.Value];
             lbValue4.Text = _timeStampMap[tbar.Value];
             foreach (DataGridViewRow gridRow in dgvParameter.Rows)
             {
@@ -171,12 +178,12 @@ namespace ValneRio
             pnlChart.Controls.Clear();
             _chartControl?.Dispose();
             _chartControl = null;
-            if (key != null && _detailsData.ParametersValue.Count <= 1)
+            if (key != null && _rows.Count <= 1)
             {
                 pnlChart.Controls.Add(new Label { Dock = DockStyle.Fill, BackColor = Color.White, Text = Resources.DETAIL_MSG_NOT_TIMEDATA, TextAlign = ContentAlignment.MiddleCenter });
                 return;
             }
-            _chartControl = new ChartControl(key, _detailsData.ParametersName, _detailsData.ParametersValue, Color.Blue, tbar.Value, _timeStampMap, _tabText, _selectItemKey);
+            _chartControl = new ChartControl(key, _detailsData.ParametersName, _rows, Color.Blue, tbar.Value, _timeStampMap, _tabText, _selectItemKey);
             _chartControl.Dock = DockStyle.Fill;
             _chartControl.OnChartClose += (s, e) => ShowChart(null);
             _chartControl.OnChartSizeChanged += (s, e) => { };
@@ -191,9 +198,9 @@ namespace ValneRio
             pnlChart.Controls.Add(_chartControl);
         }
 
-        private static int TriggerIndex(ParameterInfo info)
+        private static int TriggerIndex(List<string[]> rows)
         {
-            return info.ParametersValue.FindIndex(row => row[0].Equals("*"));
+            return rows.FindIndex(row => row[0].Equals("*"));
         }
 
         /// <summary>
@@ -205,7 +212,7 @@ namespace ValneRio
         /// </summary>
         private static List<string> CreateTimeStampMap(ParameterInfo info)
         {
-            int trigger = Math.Max(0, TriggerIndex(info));
+            int trigger = Math.Max(0, TriggerIndex(info.ParametersValue));
             int column = info.ParametersName.ToList().FindIndex(elem => elem.Equals(Resources.DDR_ID_TIMESTAMP)
                 || elem.Equals(Resources.ADS_ID_TIMESTAMP)
                 || elem.Equals(Resources.FFD_ASP_IXRORIO_ID_0003)

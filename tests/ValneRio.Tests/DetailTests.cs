@@ -109,7 +109,7 @@ namespace ValneRio.Tests
         }
 
         [Fact]
-        public void VchDetailReadsStampsWithoutClockTimeAsMsOffsets()
+        public void VchDetailReadsStampsWithoutClockTimeAsMsOffsetsInTimeOrder()
         {
             ParameterInfo info;
             VehicleControlHistory detail = ShowVchDetail(out info, new[]
@@ -120,7 +120,12 @@ namespace ValneRio.Tests
                 ",0045_00000258-500,15",
             });
 
-            Assert.Equal(new[] { "0", "-15.5", "-0.5" }, detail.OpeFFDorDDR_TimeStampMap);
+            // DDR rows come trigger first; the screen takes them in time order, the decoded rows stay.
+            Assert.Equal(new[] { "-15.5", "-0.5", "0" }, detail.OpeFFDorDDR_TimeStampMap);
+            Assert.Equal(new[] { "10", "15", "20" }, detail.OpeFFDorDDR_DetaisData.Select(row => row[2]));
+            Assert.Equal("*", info.ParametersValue[0][0]);
+            Assert.Equal("0", Text(detail, "lbValue4"));
+            Assert.Equal("20", Value(detail, "Speed"));
         }
 
         [Fact]
