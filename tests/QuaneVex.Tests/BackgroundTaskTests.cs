@@ -13,9 +13,9 @@ namespace QuaneVex.Tests
     /// <summary>Disposal, cleaning and logging, built the way TaskController builds them.</summary>
     public class BackgroundTaskTests
     {
-        private static ProcessInfo AddRow(Fixture fixture, string name, DateTimeOffset createdAt, bool retryable)
+        private static ProcessInfo AddRow(Fixture fixture, string name, DateTimeOffset createdAt, bool retryable, string destination = "DST-01")
         {
-            var row = new ProcessInfo { Destination = "DST-01", OriginalFileName = name, OriginalExtension = ".txt", IsRetryable = retryable, CreatedBy = "test", CreatedAt = createdAt, UpdatedBy = "test", UpdatedAt = createdAt };
+            var row = new ProcessInfo { Destination = destination, OriginalFileName = name, OriginalExtension = ".txt", IsRetryable = retryable, CreatedBy = "test", CreatedAt = createdAt, UpdatedBy = "test", UpdatedAt = createdAt };
             using (var context = new DatabaseContext())
             {
                 context.ProcessInfo.Add(row);
@@ -33,6 +33,8 @@ namespace QuaneVex.Tests
             {
                 fixture.CreateDatabase();
                 var old = DateTimeOffset.Now.AddDays(-2);
+                // A row of a destination no longer in the settings, handled first, is left alone.
+                ProcessInfo orphan = AddRow(fixture, "orphan.txt", old.AddDays(-1), false, "DST-GONE");
                 ProcessInfo expired = AddRow(fixture, "expired.txt", old, false);
                 ProcessInfo retryable = AddRow(fixture, "retryable.txt", old, true);
                 ProcessInfo fresh = AddRow(fixture, "fresh.txt", DateTimeOffset.Now, false);
@@ -45,7 +47,7 @@ namespace QuaneVex.Tests
                 Assert.False(File.Exists(Path.Combine(fixture.PathOf("work"), expired.Id.ToString())));
                 using (var context = new DatabaseContext())
                 {
-                    Assert.Equal(new[] { retryable.Id, fresh.Id }, context.ProcessInfo.Select(row => row.Id).OrderBy(id => id).ToArray());
+                    Assert.Equal(new[] { orphan.Id, retryable.Id, fresh.Id }, context.ProcessInfo.Select(row => row.Id).OrderBy(id => id).ToArray());
                 }
             }
         }

@@ -122,8 +122,11 @@ namespace QuaneVex.Business {
 
             processInfoList.ForEach(processInfo => {
                 // A record whose destination is not in the settings leaves destinationEntity null,
-                // and the next line throws an exception, which ends this whole run.
+                // and that record is skipped so the rest of the run continues.
                 var destinationEntity = yamlProperties.ApplicationSetting.Destinations.Where(destination => destination.Id == processInfo.Destination).FirstOrDefault();
+                if (destinationEntity == null) {
+                    return;
+                }
                 var transmissionErrorDisposalRule = destinationEntity.DisposalRule.TransmissionError;
                 // Jobs that can still be retried are never disposed of.
                 if (!processInfo.IsRetryable) {
