@@ -143,6 +143,36 @@ namespace QuaneVex.Tests
             }
         }
 
+        [Fact]
+        public void ScheduledPassesGoOnAfterAFailedPass()
+        {
+            using (var fixture = new Fixture())
+            using (var receiver = new Receiver(FreePort(), "user", "secret", fixture.PathOf("received")))
+            {
+                fixture.CreateDatabase();
+                using (new Pipeline(fixture.Properties(receiver.Uri)))
+                {
+                    // While the work folder is missing, the timer passes fail.
+                    Directory.Delete(fixture.PathOf("work"));
+                    Thread.Sleep(2500);
+                    // It comes back holding a file recorded by an earlier run.
+                    string folder = Directory.CreateDirectory(fixture.PathOf("work-back")).FullName;
+                    File.WriteAllText(Path.Combine(folder, "late"), "late");
+                    var row = new QuaneVex.Common.Database.Model.ProcessInfo { Destination = "DST-01", OriginalFileName = "late.txt", OriginalExtension = ".txt", OriginalHashValue = HashUtils.CalculateHashMd5(HashUtils.CalculateHashMd5(new FileInfo(Path.Combine(folder, "late"))) + "<TAMPER_HASH_SALT>"), CreatedBy = "test", CreatedAt = DateTimeOffset.Now, UpdatedBy = "test", UpdatedAt = DateTimeOffset.Now };
+                    using (var context = new DatabaseContext())
+                    {
+                        context.ProcessInfo.Add(row);
+                        context.SaveChanges();
+                    }
+                    File.Move(Path.Combine(folder, "late"), Path.Combine(folder, row.Id.ToString()));
+                    Directory.Move(folder, fixture.PathOf("work"));
+                    Fixture.WaitUntil(() => receiver.Received.Count == 1 && Rows() == 0);
+                }
+                Assert.Equal("late.zst", receiver.Received.Single().FileName);
+                Assert.Equal(0, Rows());
+            }
+        }
+
         private static QuaneVex.Common.Database.Model.ProcessInfo Row()
         {
             using (var context = new DatabaseContext())

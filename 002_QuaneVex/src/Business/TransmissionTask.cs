@@ -238,13 +238,15 @@ namespace QuaneVex.Business
             // passes. The timer is restarted whether or not the network was available.
             timer.Stop();
 
-            if (networkManager.CheckNetworkAvailability()) {
-                Logger.Info("Processes accumulated files because the network status is online.");
+            try {
+                if (networkManager.CheckNetworkAvailability()) {
+                    Logger.Info("Processes accumulated files because the network status is online.");
 
-                OperateAccumulatedFiles();
+                    OperateAccumulatedFiles();
+                }
+            } finally {
+                timer.Start();
             }
-
-            timer.Start();
         }
 
         /// <summary>
@@ -496,6 +498,7 @@ namespace QuaneVex.Business
                         ValidationStep.Step2,
                         ValidationStep.Step3,
                         ValidationStep.Step4,
+                        ValidationStep.Step98,
                     };
                 }
             }
