@@ -135,7 +135,7 @@ namespace QuaneVex.Common.Aspect {
             // field.
             var argValueList = new object[] { args[0].ToString().Replace("\"", "\"\"") }.ToList();
             Array.ForEach(args.Skip(SKIP_ARGS_COUNT).ToArray(), arg => {
-                string convertedValue = arg.ToString().Replace("\"", "\"\"");
+                string convertedValue = (arg ?? string.Empty).ToString().Replace("\"", "\"\"");
                 if (isAppendTarget) {
                     argValueList[0] = new StringBuilder(argValueList[0].ToString()).Append(Environment.NewLine).Append(convertedValue).ToString();
                 } else {
