@@ -10,6 +10,7 @@ namespace NETWORKLIST
 	[TypeIdentifier]
 	[ComImport]
 	[Guid("DCB00000-570F-4A9B-8D69-199FDBA5723B")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface INetworkListManager
 	{
 		/// <summary>
