@@ -96,9 +96,7 @@ namespace ValneRio
                     continue;
                 }
 
-                // Every error record set for a unit goes into the same error directory, so images
-                // with the same file name overwrite each other and the CSV is rewritten, leaving
-                // the last set's data.
+                // A unit has one error record set, which holds the error records of all its trips.
                 string directoryPath = Path.Combine(outputDirectoryPath, Resources.DIRNAME_ADSIMGFFD_CAMERA_TYPE, roBName, Resources.DIRNAME_ADSIMGFFD_ERROR);
 
                 Directory.CreateDirectory(directoryPath);
@@ -273,12 +271,13 @@ namespace ValneRio
         {
             StringBuilder message = new StringBuilder();
             List<string> saveNextTrigger = new List<string>();
+            Dictionary<string, ErrorImageFFDExtractDataParameter> errorParameterMap = new Dictionary<string, ErrorImageFFDExtractDataParameter>();
 
             for (int i = 1; i <= tempFileNumber; ++i)
             {
                 RoB roB;
                 ImageFFDExtractDataParameter imageFFDExtractDataParameter = new ImageFFDExtractDataParameter();
-                ErrorImageFFDExtractDataParameter errorImageFFDExtractDataParameter = new ErrorImageFFDExtractDataParameter();
+                ErrorImageFFDExtractDataParameter errorImageFFDExtractDataParameter;
                 using (StreamReader streamReader = new StreamReader(string.Format(tempFilePath, i)))
                 {
                     // Get RoB
@@ -294,6 +293,13 @@ namespace ValneRio
                         // If the first line of a trip file gives no camera unit, the whole trip is
                         // skipped and only the error message is kept.
                         continue;
+                    }
+
+                    // A unit's error records of every trip are gathered into one error record set.
+                    if (!errorParameterMap.TryGetValue(roB.Code, out errorImageFFDExtractDataParameter))
+                    {
+                        errorImageFFDExtractDataParameter = new ErrorImageFFDExtractDataParameter();
+                        errorParameterMap.Add(roB.Code, errorImageFFDExtractDataParameter);
                     }
 
                     while (!streamReader.EndOfStream)
@@ -363,10 +369,13 @@ namespace ValneRio
                 {
                     imageFFDExtractDataList.Add(new ImageFFDExtractData(parameter.GetDataSetBasicInfo(), parameter.GetImageFFDList(), parameter.GetCSVData(), roB.Code, ImageFFDExtractData.DirectionType.Forward));
                 }
+            }
 
-                if (errorImageFFDExtractDataParameter.ExistParameter())
+            foreach (var errorParameter in errorParameterMap)
+            {
+                if (errorParameter.Value.ExistParameter())
                 {
-                    errorImageFFDExtractDataList.Add(new ErrorImageFFDExtractData(roB.Code, errorImageFFDExtractDataParameter.GetImageFFDList(), errorImageFFDExtractDataParameter.GetCSVData(), ErrorImageFFDExtractData.DirectionType.Forward));
+                    errorImageFFDExtractDataList.Add(new ErrorImageFFDExtractData(errorParameter.Key, errorParameter.Value.GetImageFFDList(), errorParameter.Value.GetCSVData(), ErrorImageFFDExtractData.DirectionType.Forward));
                 }
             }
 

@@ -210,6 +210,29 @@ namespace ValneRio.Tests
         }
 
         [Fact]
+        public void AdsCamera_ErrorRecordsOfTwoTripsAreBothWritten()
+        {
+            // Two trips of one unit, each with a time-series record that has no first trigger.
+            string log = WriteLog("adserr.log", "621C0501", "621C0701", "621C0600000000",
+                "EB222820", AdsRecord("00010001", "0000005F", Gradient(15680, 1)).Replace("{rob}", "2820"),
+                "EB222820", AdsRecord("00010001", "0000005F", Gradient(15680, 2)).Replace("{rob}", "2820"));
+            var images = new List<ImageFFDExtractData>();
+            var errors = new List<ErrorImageFFDExtractData>();
+            ADSImageFFDExtractor.Extract(log, _dir, ref images, ref errors, new AbsoluteTimeAnalyzer());
+            string outDir = Path.Combine(_dir, "out");
+            ADSImageFFDExtractor.Output(outDir, images, errors);
+
+            string error = Path.Combine(outDir, Resources.DIRNAME_ADSIMGFFD_CAMERA_TYPE, Resources.DIRNAME_ADSIMGFFD_ROB_2820, Resources.DIRNAME_ADSIMGFFD_ERROR);
+            using (var first = new Bitmap(Path.Combine(error, "000.bmp")))
+            using (var second = new Bitmap(Path.Combine(error, "001.bmp")))
+            {
+                Assert.Equal(1, first.GetPixel(0, 0).R);
+                Assert.Equal(2, second.GetPixel(0, 0).R);
+            }
+            Assert.Equal(3, File.ReadAllLines(Path.Combine(error, Resources.DIRNAME_ADSIMGFFD_ERROR + ".csv")).Length);
+        }
+
+        [Fact]
         public void OpeningVdasLinksTheRearImageToTheDdrRecordOfItsTrip()
         {
             // VCH spec 02, area 2 with three events: the first never read (no header), then trigger
