@@ -761,9 +761,8 @@ namespace ValneRio
             foreach (FirstTriggerInfo firstTriggerInfo in firstTriggerInfoList)
             {
                 ADSRoBCodeDetailInfo targetRoBCodeDetailInfo = ADSRoBCodeInfo.GetRoBCodeInfoForADS(SpecificationNo, firstTriggerInfo.RoBCode);
-                // Only the first trigger of the same RoB code whose frame-number characters 4 to 7
-                // start this frame's number is considered. The first such entry decides the
-                // result, since every later check breaks.
+                // Only the first triggers of the same RoB code whose frame-number characters 4 to 7
+                // start this frame's number are considered.
                 if (firstTriggerInfo.RoBCode != roBCode ||
                     !frameNumber.StartsWith(firstTriggerInfo.FrameNumber.Substring(4, 4)))
                 {
@@ -771,11 +770,11 @@ namespace ValneRio
                 }
                 if (firstTriggerInfo.TriggerID != triggerID)
                 {
-                    break;
+                    continue;
                 }
                 if (firstTriggerInfo.TripCounter != tripCounter)
                 {
-                    break;
+                    continue;
                 }
                 // The window is trigger point minus Sampling × PreTriggerNumber up to trigger
                 // point plus Sampling × PostTriggerNumber. For example, with Sampling 0.1, 20
@@ -786,11 +785,11 @@ namespace ValneRio
                 decimal triggerPoint = decimal.Multiply(long.Parse(firstTriggerInfo.TimeCounter, NumberStyles.HexNumber), displayValue.Lsb);
                 if (elapsedTime < decimal.Subtract(triggerPoint, startTime))
                 {
-                    break;
+                    continue;
                 }
                 if (elapsedTime > decimal.Add(triggerPoint, endTime))
                 {
-                    break;
+                    continue;
                 }
                 RetVal = true;
                 break;

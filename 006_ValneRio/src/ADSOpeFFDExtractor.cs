@@ -709,7 +709,7 @@ namespace ValneRio
                 if (targetTripCounter != listFirstTriggerInfo.TripCounter)
                 {
                     // 起動回数不一致
-                    break;
+                    continue;
                 }
 
                 // 前トリガ/後トリガ継続記録時間
@@ -733,11 +733,11 @@ namespace ValneRio
                 // 取得した対象となる時間カウント値が、算出した時間の範囲内に存在するか確認する
                 if (targetTimeCounter < picturePreTimeCounter)
                 {
-                    break;
+                    continue;
                 }
                 if (targetTimeCounter > picturePostTimeCounter)
                 {
-                    break;
+                    continue;
                 }
 
                 isAddTargetData = true;
