@@ -159,6 +159,12 @@ namespace ValneRio
         {
             Result result = new Result();
 
+            Area3List.Clear();
+            Area5List.Clear();
+            Area6List.Clear();
+            Area9List.Clear();
+            Area10List.Clear();
+
             // A dump holding a "3E00" line is handled by the Phase5 path. In that case the 61B2
             // and 61B1 lines are never read.
             string line = buffer.FirstOrDefault(e => e.StartsWith("3E00"));
@@ -277,14 +283,15 @@ namespace ValneRio
                     }
                     if (info.ICSMount != 0)
                     {
-                        // Reuses length 6 from the IXRORIO block. Each write count is six hex
-                        // characters, 18 characters apart.
+                        // Each write count is six hex characters, 18 characters apart.
                         index = 68;
+                        length = 6;
                         info.ICSWriteCount = Convert.ToInt32(line.Substring(index, length), 16);
                     }
                     if (info.FHLMount != 0)
                     {
                         index = 86;
+                        length = 6;
                         info.FHLWriteCount = Convert.ToInt32(line.Substring(index, length), 16);
                     }
                 }

@@ -132,6 +132,30 @@ namespace ValneRio.Tests
         }
 
         [Fact]
+        public void MemoryEfficiencyLogGivesTheSameEventsWhenLoadedAgain()
+        {
+            // Spec 06, memory efficiency "01" at character 46: area 6 holds a header of trigger
+            // 0x0C, which belongs to area 5 and is queued for it.
+            int[] triggers = new int[11];
+            triggers[5] = 1;
+            string log = WriteLog("VCH.log", new[]
+            {
+                "61B2" + Data("06" + new string('0', 44) + "01", 58),
+                AreaLine(11, Enumerable.Range(0, 11).Select(i => 0x1000 * (i + 1)).ToArray(), triggers),
+                "E40218" + "00006000" + HEADER_06,
+            });
+
+            for (int load = 0; load < 2; load++)
+            {
+                var info = new MemoryInfo();
+                var sinfo = new SpecificationInfo();
+                var data = new List<DDRExtractorData>();
+                new DDRExtractor().Extract(log, ref info, ref sinfo, ref data, out StringBuilder rtn, out StringBuilder warn);
+                Assert.Single(data[4].HeadDataList);
+            }
+        }
+
+        [Fact]
         public void Spec02LogIsDecodedAndWrittenAsCsv()
         {
             // Spec 02 header (21 bytes): trigger 0x0C, recording count 3, trip 0x21, time word 0xC8
