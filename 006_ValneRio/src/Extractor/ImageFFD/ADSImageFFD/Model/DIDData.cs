@@ -75,6 +75,7 @@ namespace ValneRio.Extractor.ImageFFD.ADSImageFFD.Model
                     {
                         // ID 6001のみ可変長のため、取得できたデータ分だけ格納する。
                         // 不足文字数は'5'文字詰め、過剰文字数は削除。
+                        dataLength = Math.Min(dataLength, purgedBuffer.Length - dataStartIndex);
                         data = purgedBuffer.Substring(dataStartIndex, dataLength);
                         if (dataLength < dataMinLength)
                         {
