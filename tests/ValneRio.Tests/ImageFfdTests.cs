@@ -289,6 +289,9 @@ namespace ValneRio.Tests
             Assert.ThrowsAny<Exception>(() => RCImageFFDExtractor.Extract(missing, new AbsoluteTimeAnalyzer(), ref images, ref errors));
             Assert.Empty(images);
 
+            // A bare EB33 as the last line still lets the frame being joined be rebuilt.
+            ExtractPksb(Trip0501, "EB332850");
+
             // An invalid trip puts the set among the error data instead of a numbered set.
             var invalid = ExtractPksbWithErrors(Did("0501", "FFFF" + "00000064" + "00"), out var invalidErrors);
             Assert.Empty(invalid);
@@ -420,18 +423,18 @@ namespace ValneRio.Tests
 
         // ---- log builders -------------------------------------------------------------------
 
-        private List<ImageFFDExtractData> ExtractPksb(string trip0501)
+        private List<ImageFFDExtractData> ExtractPksb(string trip0501, params string[] tail)
         {
-            var images = ExtractPksbWithErrors(trip0501, out _);
+            var images = ExtractPksbWithErrors(trip0501, out _, tail);
             Assert.Single(images);
             return images;
         }
 
-        private List<ImageFFDExtractData> ExtractPksbWithErrors(string trip0501, out List<ErrorImageFFDExtractData> errors)
+        private List<ImageFFDExtractData> ExtractPksbWithErrors(string trip0501, out List<ErrorImageFFDExtractData> errors, params string[] tail)
         {
-            string log = WriteLog("pksb_" + Guid.NewGuid().ToString("N") + ".log", "62110302", "62203100", "EB31",
+            string log = WriteLog("pksb_" + Guid.NewGuid().ToString("N") + ".log", new[] { "62110302", "62203100", "EB31",
                 Eb("EB33", "2850", "00000201", Did("5134", "1900"), trip0501, Odo0502, Time0507, Counter0511, Did("6019", Gradient(9600, 0))),
-                Eb("EB33", "2850", "00000401", Did("601A", Gradient(9600, 9600))));
+                Eb("EB33", "2850", "00000401", Did("601A", Gradient(9600, 9600))) }.Concat(tail).ToArray());
             var images = new List<ImageFFDExtractData>();
             errors = new List<ErrorImageFFDExtractData>();
             RCImageFFDExtractor.Extract(log, new AbsoluteTimeAnalyzer(), ref images, ref errors);

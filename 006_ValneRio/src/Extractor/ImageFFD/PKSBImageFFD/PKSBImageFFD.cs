@@ -453,6 +453,25 @@ namespace ValneRio.Extractor.ImageFFD.PKSBImageFFD
                 }
             }
 
+            // Parts still held when the last line was a skipped EB33 are combined here.
+            if (split_log.Count > 0)
+            {
+                Result result = CreateDIDDataInfoWithCombinedImages(split_log, splitFFImageDIDList, out DIDData didData);
+                resultErrorMessage.Append(result.ErrorMessage);
+                if (result.Success)
+                {
+                    result = AddImageFFDExtractDataParameter(
+                        firstFrameNumberData.RoBCode,
+                        firstFrameNumberData.FrameNumberData,
+                        didData,
+                        absoluteTimeAnalyzer,
+                        ref o_imageFFDExtractDataParameter);
+                    resultErrorMessage.Append(result.ErrorMessage);
+                }
+
+                split_log.Clear();
+            }
+
             return resultErrorMessage.ToString();
         }
 

@@ -196,6 +196,7 @@ namespace ValneRio.Extractor.ImageFFD.FCMImageFFD.FCMImageFFDTSS3
             // The last record is compared by string value to find the end. If an identical line
             // occurs earlier, the flush at the end also runs at that earlier point.
             string endFFDImgRecLog = string.Empty;
+            bool isEndFFDImgRecLogRead = false;
             if (0 <  eb33LogList.Count)
             {
                 endFFDImgRecLog =  eb33LogList.Last();
@@ -276,6 +277,7 @@ namespace ValneRio.Extractor.ImageFFD.FCMImageFFD.FCMImageFFDTSS3
                 // trigger the flush.
                 if (eb33Log.Equals(endFFDImgRecLog)) 
                 {
+                    isEndFFDImgRecLogRead = true;
                     if (oneImageLogList.Count <= 0)
                     {
                         const int START_NUMBER = 512;
@@ -303,6 +305,14 @@ namespace ValneRio.Extractor.ImageFFD.FCMImageFFD.FCMImageFFDTSS3
                         warnMessage.Append(result.ErrorMessage);
                     }
                 }
+            }
+
+            // A last record that could not be read leaves the parts before it pending, so they are
+            // combined here.
+            if (!isEndFFDImgRecLogRead && 0 < oneImageLogList.Count)
+            {
+                Result result = AddImageFFDExtractDataParameterForSplit(oneImageLogList, absoluteTimeAnalyzer, firstSplitFrameInfo, ref imageFFDExtractDataParameter);
+                warnMessage.Append(result.ErrorMessage);
             }
 
             foreach (ImageFFDExtractDataParameter.Parameter parameter in imageFFDExtractDataParameter.Parameters)
