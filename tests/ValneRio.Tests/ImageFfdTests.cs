@@ -297,6 +297,18 @@ namespace ValneRio.Tests
             Assert.Empty(invalid);
             Assert.Single(invalidErrors);
 
+            // A multi trigger from a direction that its first trigger lacks goes among the error data.
+            string pvm = WriteLog("pvmdir.log", "62110302", "62203100", "EB31",
+                Eb("EB33", "2820", "00000201", Did("5134", "1900"), Trip0501, Odo0502, Time0507, Counter0511, Did("6002", Gradient(9600, 0))),
+                Eb("EB33", "2820", "00000401", Did("6003", Gradient(9600, 9600))),
+                Eb("EB33", "2850", "00000202", Did("5134", "1900"), Trip0501, Odo0502, Time0507, Counter0511, Did("6002", Gradient(9600, 0))),
+                Eb("EB33", "2850", "00000402", Did("6003", Gradient(9600, 9600))));
+            var pvmImages = new List<ImageFFDExtractData>();
+            var pvmErrors = new List<ErrorImageFFDExtractData>();
+            PVMImageFFDExtractor.Extract(pvm, _dir, pvmImages, pvmErrors, new AbsoluteTimeAnalyzer());
+            Assert.Single(pvmImages);
+            Assert.Equal("2850", pvmErrors.Single().RoBCode);
+
             // A non-hex frame number is reported and skipped; the good record still makes a set.
             string badFrame = WriteAdsLog("2820",
                 AdsRecord("00000001", "00000064", Gradient(15680, 0)),

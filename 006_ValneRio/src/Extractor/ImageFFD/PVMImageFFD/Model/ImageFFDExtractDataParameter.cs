@@ -242,8 +242,8 @@ namespace ValneRio.Extractor.ImageFFD.PVMImageFFD.Model
         {
 
             var errorMessages = new StringBuilder();
-            // Validation reads only the first direction's DID and header data, so invalid values
-            // in the other directions pass unchecked. An empty list throws here, because First()
+            // Validation reads only the first direction's DID and header data, except the time
+            // counter, which is checked in every direction. An empty list throws here, because First()
             // needs at least one element.
             var unsetValueIDList = oneDirectionTempDataList.First().DIDData.GetUnsetValueDataIDList();
             var unsetValueNameList = oneDirectionTempDataList.First().HeaderData.GetUnsetValueDataNameList();
@@ -254,7 +254,7 @@ namespace ValneRio.Extractor.ImageFFD.PVMImageFFD.Model
                 errorMessages.Append(AddErrorParameter(oneDirectionTempDataList));
                 return Result.IsFailed(errorMessages.ToString());
             }
-            else if (oneDirectionTempDataList.First().HeaderData.DataList[PVMDataTableHeaderData.DataName.ADD_TIME_COUNTER].Contains("Invalid") ||
+            else if (oneDirectionTempDataList.Exists(x => x.HeaderData.DataList[PVMDataTableHeaderData.DataName.ADD_TIME_COUNTER].Contains("Invalid")) ||
                      oneDirectionTempDataList.First().HeaderData.DataList[PVMDataTableHeaderData.DataName.TRIP].Contains("Invalid"))
             {
                 // 外部出力用の画像データが必要であるので、ErrorParameterの取得データが無い場合、画像データを取得する
@@ -357,9 +357,16 @@ namespace ValneRio.Extractor.ImageFFD.PVMImageFFD.Model
 
                 // Timestamps for later frames come from the matched first trigger, not from the
                 // absolute time analyzer. Only directions present in both this trigger and the
-                // first trigger get an entry, so a direction missing from either causes a
-                // KeyNotFoundException when the detail rows are built below.
+                // first trigger get an entry, so a group with a direction missing from either is
+                // routed to the error lists.
                 var timeStampList = CreateTimeStampList(Parameters[index].FirstTrigger, timeCounterList);
+                if (oneDirectionTempDataList.Exists(x => !timeStampList.ContainsKey(x.CameraDirection)))
+                {
+                    // 外部出力用の画像データが必要であるので、ErrorParameterの取得データが無い場合、画像データを取得する
+                    errorMessages.AppendLine(string.Format(Properties.Resources.INFO_PVMIMG_016, string.Join(",", oneDirectionTempDataList.Select(x => x.RoBCode).ToList()), oneDirectionTempDataList.First().FrameNumber));
+                    errorMessages.Append(AddErrorParameter(oneDirectionTempDataList));
+                    return Result.IsFailed(errorMessages.ToString());
+                }
 
                 // This is the offset between this trigger's time counter and the first trigger's,
                 // converted to text for the image record.
