@@ -110,7 +110,16 @@ namespace ValneRio.Extractor.ImageFFD.PKSBImageFFD.LogAnalyser
 
             // The first hex byte is the entry count. Parsing stops early at the first short or
             // zero-size entry.
-            int byteNum = Convert.ToInt32(buffer.Substring(0, 2), 16);
+            int byteNum;
+            try
+            {
+                byteNum = Convert.ToInt32(buffer.Substring(0, 2), 16);
+            }
+            catch (FormatException ex)
+            {
+                o_didDataList = didDataList;
+                return errMessage.AppendLine(ex.Message).ToString();
+            }
             buffer = buffer.Substring(2);
 
             for (int count = 0; count < byteNum; count++)
@@ -133,7 +142,16 @@ namespace ValneRio.Extractor.ImageFFD.PKSBImageFFD.LogAnalyser
                 }
                 // The size is in bytes and each byte takes two hex characters, e.g. 0x10 gives 32
                 // characters.
-                int valueByte = int.Parse(buffer.Substring(4, dataIDByte), NumberStyles.HexNumber) * 2;
+                int valueByte;
+                try
+                {
+                    valueByte = int.Parse(buffer.Substring(4, dataIDByte), NumberStyles.HexNumber) * 2;
+                }
+                catch (FormatException ex)
+                {
+                    errMessage.AppendLine(ex.Message);
+                    break;
+                }
 
                 // 設定値
                 if (buffer.Length < (4 + dataIDByte + valueByte))

@@ -192,7 +192,16 @@ namespace ValneRio.Extractor.ImageFFD.PVMImageFFD.LogAnalyser
                 }
 
                 // DIDデータ長さを取得（2倍してX）
-                int dataCount = (int.Parse(buffer.Substring(4, lengthByte), System.Globalization.NumberStyles.HexNumber) * 2);
+                int dataCount;
+                try
+                {
+                    dataCount = (int.Parse(buffer.Substring(4, lengthByte), System.Globalization.NumberStyles.HexNumber) * 2);
+                }
+                catch (FormatException ex)
+                {
+                    exceptionMessage.AppendLine(ex.Message);
+                    break;
+                }
                 // データ長さ以上あるかチェック
                 if (buffer.Length < (4 + lengthByte + dataCount))
                 {

@@ -91,7 +91,17 @@ namespace ValneRio.Extractor.ImageFFD.RENVARELImageFFD.LogAnalyser
             // First byte gives the entry count. Each entry is a 4-character ID, then a length in
             // bytes (4 bytes for IDs starting with "6", else 1), then the value. Lengths count
             // bytes, so the character count is doubled, e.g. "0A" is 20 hex characters.
-            var didDataCount = Convert.ToInt32(buffer.Substring(0, 2), 16);
+            int didDataCount;
+            try
+            {
+                didDataCount = Convert.ToInt32(buffer.Substring(0, 2), 16);
+            }
+            catch (FormatException ex)
+            {
+                o_didDataList = new Dictionary<string, string>();
+                errorDataBuilder.AppendLine(ex.Message);
+                return errorDataBuilder.ToString();
+            }
             buffer = buffer.Substring(2);
             var didDataList = new Dictionary<string, string>();
             for (var i = 0; i < didDataCount; i++)
@@ -107,7 +117,16 @@ namespace ValneRio.Extractor.ImageFFD.RENVARELImageFFD.LogAnalyser
                     errorDataBuilder.AppendLine(string.Format(Properties.Resources.INFO_DMCIMGFFD_007, id));
                     break;
                 }
-                var length = int.Parse(buffer.Substring(4, lengthSize), System.Globalization.NumberStyles.HexNumber) * 2;
+                int length;
+                try
+                {
+                    length = int.Parse(buffer.Substring(4, lengthSize), System.Globalization.NumberStyles.HexNumber) * 2;
+                }
+                catch (FormatException ex)
+                {
+                    errorDataBuilder.AppendLine(ex.Message);
+                    break;
+                }
                 if (buffer.Length < 4 + lengthSize + length)
                 {
                     errorDataBuilder.AppendLine(string.Format(Properties.Resources.INFO_DMCIMGFFD_008, id));

@@ -225,7 +225,16 @@ namespace ValneRio.Extractor.ImageFFD.FCMImageFFD.FCMImageFFDTSS3.LogAnalyser
                 }
 
                 // BSV(1 or 4Byte)分切り出し
-                var bsv = int.Parse(buffer.Substring(4, bsvLength), System.Globalization.NumberStyles.HexNumber) * 2;
+                int bsv;
+                try
+                {
+                    bsv = int.Parse(buffer.Substring(4, bsvLength), System.Globalization.NumberStyles.HexNumber) * 2;
+                }
+                catch (System.FormatException ex)
+                {
+                    logAnalyseResult.AppendLine(ex.Message);
+                    break;
+                }
 
                 // DID(2Byte)+BSV(1 or 4Byte)+DIDデータよりも文字数が短いか
                 if (buffer.Length < 4 + bsvLength + bsv)
@@ -233,9 +242,8 @@ namespace ValneRio.Extractor.ImageFFD.FCMImageFFD.FCMImageFFDTSS3.LogAnalyser
                     // エラーメッセージを取得
                     logAnalyseResult.AppendLine(string.Format(Resources.INFO_FCMIMGFFD_TSS3_007, did));
 
-                    // int.Parse above throws on non-hex text, and an 8-digit length above
-                    // 0x3FFFFFFF overflows when doubled, so this check assumes a well-formed
-                    // length field.
+                    // An 8-digit length above 0x3FFFFFFF overflows when doubled, so this check
+                    // assumes a length field in range.
                     break;
                 }
 
