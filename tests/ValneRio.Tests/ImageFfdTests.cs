@@ -291,6 +291,12 @@ namespace ValneRio.Tests
 
             // A bare EB33 as the last line still lets the frame being joined be rebuilt.
             ExtractPksb(Trip0501, "EB332850");
+            string dmcBare = WriteLog("dmcbare.log", "62140301", "6220040000", "EB31",
+                Eb("EB33", "2820", "00000201", Did("5101", "1900"), Trip0501, Odo0502, Time0507, Counter0511, Did("5225", "00"), Did("5226", "00"), Did("6002", Gradient(8000, 0))),
+                Eb("EB33", "2820", "00000401", Did("6003", Gradient(8000, 8000))), "EB332820");
+            var dmcImages = new List<ImageFFDExtractData>();
+            RENVARELImageFFDExtractor.Extract(dmcBare, new AbsoluteTimeAnalyzer(), ref dmcImages, ref errors);
+            Assert.Single(dmcImages);
 
             // An invalid trip puts the set among the error data instead of a numbered set.
             var invalid = ExtractPksbWithErrors(Did("0501", "FFFF" + "00000064" + "00"), out var invalidErrors);

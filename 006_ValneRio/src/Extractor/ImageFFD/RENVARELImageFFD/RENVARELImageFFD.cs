@@ -267,7 +267,7 @@ namespace ValneRio.Extractor.ImageFFD.RENVARELImageFFD
                 string robCode = null;
                 FrameNumberData frameNumber = null;
 
-                if (line.StartsWith("EB33"))
+                if (line.StartsWith("EB33") && !(8 == line.Length && logFile.EndOfStream))
                 {
                     // A line of just eight characters carries no payload and is skipped.
                     if (8 == line.Length)
@@ -278,16 +278,26 @@ namespace ValneRio.Extractor.ImageFFD.RENVARELImageFFD
                     LogAnalyserEB33 logAnalyserEB33 = new LogAnalyserEB33(line);
                     result = logAnalyserEB33.GetRoBCode(out robCode);
                     errorMessage.Append(result.ErrorMessage);
-                    if (result.HasError)
+                    if (result.HasError && !logFile.EndOfStream)
                     {
                         continue;
                     }
 
-                    result = logAnalyserEB33.GetFrameNumberData(out frameNumber);
-                    errorMessage.Append(result.ErrorMessage);
+                    if (!result.HasError)
+                    {
+                        result = logAnalyserEB33.GetFrameNumberData(out frameNumber);
+                        errorMessage.Append(result.ErrorMessage);
+                    }
                     if (result.HasError)
                     {
-                        continue;
+                        if (!logFile.EndOfStream)
+                        {
+                            continue;
+                        }
+                        // At the end of the file an unreadable line still falls through so the
+                        // pending group is closed.
+                        robCode = null;
+                        frameNumber = null;
                     }
                 }
                 else if (logFile.EndOfStream)
@@ -355,9 +365,9 @@ namespace ValneRio.Extractor.ImageFFD.RENVARELImageFFD
                     expectSplitNumber = 1;
                 }
 
-                if (line.StartsWith("EB33"))
+                if (line.StartsWith("EB33") && frameNumber != null)
                 {
-                    // frameNumber is non-null on EB33 lines because parse failures continue above.
+                    // frameNumber is non-null only on EB33 lines that parsed.
                     if (frameNumber.SplitNo == expectSplitNumber)
                     {
                         splitLogList.Add(line);
@@ -367,7 +377,7 @@ namespace ValneRio.Extractor.ImageFFD.RENVARELImageFFD
 
                 // The end of the file needs its own flush, since no following line exists to close
                 // the last group.
-                if (logFile.EndOfStream&& line.StartsWith("EB33"))
+                if (logFile.EndOfStream&& line.StartsWith("EB33") && frameNumber != null)
                 {
                     if (splitLogList.Count > 0)
                     {
