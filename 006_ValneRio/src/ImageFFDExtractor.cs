@@ -739,8 +739,9 @@ namespace ValneRio
                 }
 
                 // This filling step fills lackedAddrList, which CreateImageFile then uses to blank
-                // out header fields. The list is static and is never cleared here, so offsets stay
-                // in it from earlier files.
+                // out header fields. The list is static, so it is cleared first to drop offsets
+                // from earlier files.
+                lackedAddrList.Clear();
                 SupplementALackedMemoryImage(tmpPath, tmpPath + CLEANSED_DATA_FILE, ffdInfo);
                 DivideEachMemoryImage(tmpPath, tmpPath + MEMORY_IMG_FILE, ffdInfo);
                 CreateImageFile(tmpPath, ffdInfo, imgFFDList, aba);
@@ -1077,7 +1078,7 @@ namespace ValneRio
             ffdInfo.FFDAllDataSize = ((ffdInfo.HeaderSize) + (ffdInfo.FFDDataSize * ffdInfo.FFDStorableMaxNum) + 4) * ffdInfo.FFDSetNum;
 
             //1セットサイズ
-            ffdInfo.FFD1SetSize = ffdInfo.FFDAllDataSize / ffdInfo.FFDSetNum;
+            ffdInfo.FFD1SetSize = (ffdInfo.HeaderSize) + (ffdInfo.FFDDataSize * ffdInfo.FFDStorableMaxNum) + 4;
         }
 
         /// <summary>
@@ -1120,9 +1121,9 @@ namespace ValneRio
                         // line prefix matches a shorter read.
                         dataLength = imgFFDInfo.FFDAllDataSize - currentDataByteNum >= 56 ? (byte)56 : (byte)(imgFFDInfo.FFDAllDataSize - currentDataByteNum);
                         // The expected address moves forward by a fixed 56 bytes, whatever the
-                        // length of the line just read. The X format has no zero padding, so the
-                        // prefix match relies on the log using the same unpadded uppercase hex.
-                        memoryAddr = $"{(long.Parse(memoryAddr, NumberStyles.HexNumber) + 56),6:X}";
+                        // length of the line just read. It is formatted as 8 zero-padded uppercase
+                        // hex digits, the same width as the address in the log.
+                        memoryAddr = $"{(long.Parse(memoryAddr, NumberStyles.HexNumber) + 56):X8}";
                         wkMemoryAddr = "E401" + $"{dataLength,2:X}" + memoryAddr;
                     }
                     else
@@ -1155,7 +1156,7 @@ namespace ValneRio
                         writer.Write(trimEnd);
                         currentDataByteNum += (trimEnd.Length / 2);
                         dataLength = imgFFDInfo.FFDAllDataSize - currentDataByteNum >= 56 ? (byte)56 : (byte)(imgFFDInfo.FFDAllDataSize - currentDataByteNum);
-                        memoryAddr = $"{long.Parse(readMemoryAddr, NumberStyles.HexNumber) + 56,6:X}";
+                        memoryAddr = $"{long.Parse(readMemoryAddr, NumberStyles.HexNumber) + 56:X8}";
                         wkMemoryAddr = "E401" + $"{dataLength,2:X}" + memoryAddr;
                     }
                 }
@@ -1837,7 +1838,7 @@ namespace ValneRio
                 lclsInfo.FFDSetMaxNum = byte.Parse(lstrBuffer, System.Globalization.NumberStyles.HexNumber);
 
                 //回路仕様04以降は格納可能数をオーバーライト数で割る
-                if (4 <= int.Parse(pclsFFDInfos.SpecNo, System.Globalization.NumberStyles.HexNumber))
+                if (4 <= int.Parse(pclsFFDInfos.SpecNo, System.Globalization.NumberStyles.HexNumber) && 0 != lclsInfo.FFDSetMaxNum)
                 {
                     lclsInfo.FFDStorableMaxNum /= lclsInfo.FFDSetMaxNum;
                 }

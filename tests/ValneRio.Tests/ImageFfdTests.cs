@@ -74,11 +74,13 @@ namespace ValneRio.Tests
         public void FrontCameraCsp_MemoryReadWithGapBecomesBitmap()
         {
             // 610B: result 22, 1 image per set, 1 set, 10 ms sampling, unit 3 (CSP 52x39), start
-            // 00001000, header 20 bytes. One 56-byte read: header (time 0x64, trip 5) + 36 image
-            // bytes of 0xAA; the rest of the 2052-byte memory is filled with 0x55.
+            // 00001000, header 20 bytes. Two 56-byte reads: header (time 0x64, trip 5) + 36 image
+            // bytes of 0xAA, then 56 bytes of 0x11; the rest of the 2052-byte memory is filled
+            // with 0x55.
             string header = "00000064" + "0005" + "14" + "00" + "00" + new string('0', 22);
             string log = WriteLog("csp.log", "610B" + "22010101" + "000A03" + "00001000" + "14",
-                "E40138" + "00001000" + header + string.Concat(Enumerable.Repeat("AA", 36)));
+                "E40138" + "00001000" + header + string.Concat(Enumerable.Repeat("AA", 36)),
+                "E40138" + "00001038" + string.Concat(Enumerable.Repeat("11", 56)));
             var images = new List<ImageFFDExtractData>();
             ImageFFDExtractor.Extract(log, _dir, images, new List<ImageFFDExtractData>(), new List<ErrorImageFFDExtractData>(), new AbsoluteTimeAnalyzer());
             string outDir = Path.Combine(_dir, "out");
@@ -89,6 +91,7 @@ namespace ValneRio.Tests
             {
                 Assert.Equal(new Size(52, 39), bmp.Size);
                 Assert.Equal(0, bmp.GetPixel(0, 0).R);       // 0xAA read from the log, XOR 0xAA
+                Assert.Equal(0xBB, bmp.GetPixel(36, 0).R);   // 0x11 of the second read, XOR 0xAA
                 Assert.Equal(255, bmp.GetPixel(51, 38).R);   // 0x55 gap fill, XOR 0xAA
             }
             string csv = File.ReadAllText(Path.Combine(set, string.Format(Resources.FILENAME_CSV, 1)));
