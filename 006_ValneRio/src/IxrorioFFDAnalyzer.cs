@@ -888,9 +888,12 @@ for (int column = 161; (intCorrectionNumOfFFD + 161 + _pid81.FFDNumInFrame) > co
                                 byte.Parse(detailData.Len, System.Globalization.NumberStyles.HexNumber) * 2
                                 );
                             intPointer = intPointer + 4 + byte.Parse(detailData.Len, System.Globalization.NumberStyles.HexNumber) * 2;
-                            // SortedList.Add throws when the same PID appears twice. The output is
+                            // A PID that appears again keeps its first record. The output is
                             // ordered by the PID string.
-                            outA80Multi.Add(detailData.PID, detailData);
+                            if (!outA80Multi.ContainsKey(detailData.PID))
+                            {
+                                outA80Multi.Add(detailData.PID, detailData);
+                            }
                         }
                     }
                 }
@@ -1023,6 +1026,10 @@ for (int column = 161; (intCorrectionNumOfFFD + 161 + _pid81.FFDNumInFrame) > co
                                                         while (Convert.ToInt32(detailDataArray[1]) == i)
                                                         {
                                                             setData = sr2.ReadLine();
+                                                            if (setData == null)
+                                                            {
+                                                                break;
+                                                            }
                                                             detailDataArray = setData.Split(',');
                                                         }
 

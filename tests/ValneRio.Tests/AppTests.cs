@@ -60,8 +60,8 @@ namespace ValneRio.Tests
 
         private const string VIN = "JTTEST12345678901";
 
-        /// <summary> The JSON document of a .vdas with the given DDR (VCH) log. </summary>
-        private static string VdasJson(string ddrLog)
+        /// <summary> The JSON document of a .vdas with the given DDR (VCH) and operation FFD logs. </summary>
+        private static string VdasJson(string ddrLog, string pcsffdLog = "")
         {
             return "{\"gardenor\":{"
                 + "\"formatversion\":{\"version\":\"1\"},"
@@ -71,7 +71,7 @@ namespace ValneRio.Tests
                 + "\"odometer\":\"" + Log("620103" + "01" + "0003E8") + "\",\"odounit\":\"km\"},"
                 + "\"cmninfo\":{\"profile\":{\"dealercode\":\"D0001\",\"incomingdate\":\"2024/01/02\"}},"
                 + "\"ddr\":{\"data\":\"" + Log(ddrLog) + "\"},"
-                + "\"pcsffd\":{\"data\":\"\"},"
+                + "\"pcsffd\":{\"data\":\"" + Log(pcsffdLog) + "\"},"
                 + "\"absolutetime\":{\"data\":\"\"}"
                 + "}}";
         }
@@ -190,6 +190,21 @@ namespace ValneRio.Tests
                 // The key cycle goes in as a decimal number: 0x0012 = 18.
                 Assert.Contains("18", carInfo);
                 Assert.True(File.Exists(Path.Combine(outFolder, "car", "Result.txt")));
+            }
+        }
+
+        [Fact]
+        public void OperationFfdSupportHeaderWithARepeatedPidIsAnalysed()
+        {
+            // A CSP support header (PID A8, 16 bytes, every PID present) sent twice, then frame D.
+            string a8 = "A810" + string.Concat(Enumerable.Repeat("01", 16));
+            string vdas = MakeVdas("car.vdas", Tuple.Create("car.json", VdasJson("", "7E\r\nA801\r\nE801" + a8 + a8 + "\r\n120D\r\n")));
+            using (MainForm form = NewMainForm())
+            {
+                Result ret = form.OpenVdasFile(vdas);
+
+                // The analysis goes on to the frames; frame D holds no time data.
+                Assert.Contains(ValneRio.Properties.Resources.INFO_FFD_001, ret.ErrorMessage);
             }
         }
 
