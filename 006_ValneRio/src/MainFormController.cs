@@ -149,10 +149,13 @@ namespace ValneRio
             SpecificationInfo o_SpecificationInfo = null;
             try
             {
-                // The out parameters replace o_rtnmsg and o_warningmsg2 with the builders returned
-                // by DDRExtractor, so text gathered by CreateCarInfo above is not carried past
-                // this point.
-                ret = new DDRExtractor().Extract(ExpandPath + Define.DDR_TMP_FILE, ref o_Meminfo, ref o_SpecificationInfo, ref o_ddrExtractorData, out o_rtnmsg, out o_warningmsg2);
+                // The builders returned by DDRExtractor are appended to o_rtnmsg and o_warningmsg2,
+                // so text gathered by CreateCarInfo above is carried past this point.
+                StringBuilder o_ddrrtnmsg;
+                StringBuilder o_ddrwarningmsg;
+                ret = new DDRExtractor().Extract(ExpandPath + Define.DDR_TMP_FILE, ref o_Meminfo, ref o_SpecificationInfo, ref o_ddrExtractorData, out o_ddrrtnmsg, out o_ddrwarningmsg);
+                o_rtnmsg.Append(o_ddrrtnmsg);
+                o_warningmsg2.Append(o_ddrwarningmsg);
             }
             catch (WarningException ex)
             {

@@ -194,6 +194,23 @@ namespace ValneRio.Tests
         }
 
         [Fact]
+        public void CarInfoErrorReachesTheResultFile()
+        {
+            // No dealer profile: the car info step stops at it with an error.
+            string vdas = MakeVdas("car.vdas", Tuple.Create("car.json", VdasJson(VchLog()).Replace("\"profile\":{\"dealercode\":\"D0001\",\"incomingdate\":\"2024/01/02\"}", "")));
+            using (MainForm form = NewMainForm())
+            {
+                form.OpenVdasFile(vdas);
+                string outFolder = Path.Combine(dir, "out");
+                Directory.CreateDirectory(outFolder);
+
+                form.OutputCsv(outFolder);
+
+                Assert.Contains("Object reference not set to an instance of an object", File.ReadAllText(Path.Combine(outFolder, "car", "Result.txt")));
+            }
+        }
+
+        [Fact]
         public void OperationFfdSupportHeaderWithARepeatedPidIsAnalysed()
         {
             // A CSP support header (PID A8, 16 bytes, every PID present) sent twice, then frame D.
