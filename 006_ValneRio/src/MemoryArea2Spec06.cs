@@ -520,7 +520,7 @@ namespace ValneRio
                 .Append(Resources.DDR_ID_3039).Append(",")
                 .Append(Resources.DDR_ID_3040).Append(",")
                 .Append(Resources.DDR_ID_3041).Append(",")
-                .Append(Resources.DDR_ID_3042).Append(",")
+                .Append(Resources.DDR_ID_3043).Append(",")
                 .Append(Resources.DDR_ID_3044).Append(",")
                 ;
 

@@ -112,6 +112,8 @@ namespace ValneRio.Tests
 
             var rows = data[1].ParameterInfoList.Single();
             Assert.Equal(32, rows.ParametersValue.Count);
+            // Column 33 holds the area-change flag (DDR_ID_3043).
+            Assert.Equal(Resources.DDR_ID_3043, rows.ParametersName[33]);
             Assert.Single(rows.ParametersValue, r => r[0] == "*");
             // The trigger sample carries the trigger time; the others lie before it.
             Assert.Equal("0012_00000064+0", rows.ParametersValue.Single(r => r[0] == "*")[1]);
