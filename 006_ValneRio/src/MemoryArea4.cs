@@ -326,6 +326,7 @@ namespace ValneRio
             line[(int)ePositionA.DDR_ID_1086] = DDRConverterDetails.DDR_ID_1086(line[(int)ePositionA.DDR_ID_1086]);
             line[(int)ePositionA.DDR_ID_1087] = DDRConverterDetails.DDR_ID_1087(line[(int)ePositionA.DDR_ID_1087]);
             line[(int)ePositionA.DDR_ID_1088] = DDRConverterDetails.DDR_ID_1088(line[(int)ePositionA.DDR_ID_1088]);
+            line[(int)ePositionA.DDR_ID_1089] = DDRConverterDetails.DDR_ID_1089(line[(int)ePositionA.DDR_ID_1089]);
 
             // D/Aチャネルが1だったら3相あり
             if (!DDR_ID_1083.Equals("1"))
