@@ -353,7 +353,7 @@ namespace ValneRio
             {
                 if (_x[0].Equals("*"))
                 {
-                    result = -1;
+                    result = _y[0].Equals("*") ? 0 : -1;
                 }
                 else if (_y[0].Equals("*"))
                 {

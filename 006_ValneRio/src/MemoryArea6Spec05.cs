@@ -397,7 +397,7 @@ namespace ValneRio
                 // rows before plain rows, then trigger points by their number.
                 if (xline[(int)ePosition.TRIGGER].Equals("*"))
                 {
-                    ret = -1;
+                    ret = yline[(int)ePosition.TRIGGER].Equals("*") ? 0 : -1;
                 }
                 else if (yline[(int)ePosition.TRIGGER].Equals("*"))
                 {

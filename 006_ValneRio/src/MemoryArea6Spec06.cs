@@ -1326,10 +1326,9 @@ namespace ValneRio
             // number.
             if (num == 0) //前項のDateTime.TryParseがヒットしない場合　例：DDR_ID_2817 = 0 の場合
             {
-                // Two "*" rows are never compared, since only sampled record 0 gets the mark.
                 if (sx[0].Equals("*"))
                 {
-                    num = -1;
+                    num = sy[0].Equals("*") ? 0 : -1;
                 }
                 else if (sy[0].Equals("*"))
                 {

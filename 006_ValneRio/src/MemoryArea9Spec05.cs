@@ -334,9 +334,8 @@ namespace ValneRio
                 //基準トリガーは最優先で先頭に、
                 if (xStrArray[(int)ePosition.TRIGGER].Equals("*"))
                 {
-                    // The reference row wins a tie before any other rule is checked. Only one row
-                    // carries "*", so both sides never match here.
-                    result = -1;
+                    // The reference row wins a tie before any other rule is checked.
+                    result = yStrArray[(int)ePosition.TRIGGER].Equals("*") ? 0 : -1;
                 }
                 else if (yStrArray[(int)ePosition.TRIGGER].Equals("*"))
                 {

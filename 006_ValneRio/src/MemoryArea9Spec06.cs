@@ -535,7 +535,7 @@ namespace ValneRio
         // タイムスタンプ一致時の補正
         if (x_line[(int)ePosition.TRIGGER].Equals("*"))
         {
-          ret = -1;
+          ret = y_line[(int)ePosition.TRIGGER].Equals("*") ? 0 : -1;
         }
         else if (y_line[(int)ePosition.TRIGGER].Equals("*"))
         {

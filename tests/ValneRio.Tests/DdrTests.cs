@@ -165,6 +165,7 @@ namespace ValneRio.Tests
             string header = "0C" + "00" + "00" + "00000000" + "000003" + "0021" + "000000C8" + "00000100" + "00";
             int[] triggers = new int[7];
             triggers[1] = 1;
+            triggers[5] = 1;
             string log = WriteLog("VCH.log", new[]
             {
                 "61B2" + Data("02", 18),
@@ -172,6 +173,10 @@ namespace ValneRio.Tests
                 // A404 38 <area> <trigger> <offset>; the response repeats it with the offset as X4.
                 "A404380100" + "0000",
                 "E404380100" + "0000" + Data(header, 672),
+                // Area 6, trigger 18: one multi-trigger 100 ms after it (bytes 56-58); the rest of
+                // the trigger table was not read.
+                "A404380500" + "0000", "E404380500" + "0000" + Data("12" + header.Substring(2), 56) + "010202",
+                "A404380500" + "0070", "E404380500" + "0070" + Data("", 616),
             });
             var info = new MemoryInfo();
             var sinfo = new SpecificationInfo();
@@ -187,6 +192,9 @@ namespace ValneRio.Tests
             Assert.Equal("256", head[Resources.COLUMN_ODO_KEY]);
             Assert.Equal("3", head[Resources.COLUMN_NUMBER_KEY]);
             Assert.Equal(32, data[1].ParameterInfoList.Single().ParametersValue.Count);
+            // 22 samples up to the trigger, then the multi-trigger.
+            var area6 = data[5].ParameterInfoList.Single().ParametersValue;
+            Assert.Equal(new[] { "*", Resources.MULTI_TRIGGER + "1" }, area6.Skip(21).Select(r => r[0]));
 
             new DDRExtractor().Output(dir, info, data, out StringBuilder outWarn);
             string csv = Path.Combine(dir, Resources.DIRNAME_VCH, Resources.DIRNAME_VCH_SRS, "Area2", string.Format(Resources.FILENAME_OUTPUT_VCH, 1));
