@@ -238,7 +238,7 @@ namespace ValneRio
                     string[] splitArray = SetDetailsData(removedTriggerInfo, multiTriggerIndex + removedTriggerInfo.Number);
 
                     // 無効値チェック
-                    splitArray = CheckInvalid02(removedTriggerInfo, splitArray, multiTriggerIndex);
+                    splitArray = CheckInvalid02(removedTriggerInfo, splitArray, multiTriggerIndex + removedTriggerInfo.Number);
 
                     // 連続トリガ時刻
                     splitArray[1] = GetSuccessiveTriggerTime(time, multiTrgInfoList[multiTriggerIndex]);
