@@ -221,14 +221,24 @@ namespace ValneRio
 
                     // 画像出力用の矩形作成(10pt空ける)
                     var rectPage = _c1pdf.PageRectangle;
-                    // The chart box keeps the size of the page area but is moved to 10 pt below
-                    // and to the right of the table's returned position, and then scaled to fit.
+                    // The chart box keeps the width of the page area but is moved to 10 pt below
+                    // and to the right of the table's returned position, its height is limited to
+                    // the space left above the bottom of the page area, and then scaled to fit.
+                    // A chart that would not fit there at the box's width goes to a new page.
                     rectPage.Inflate(-72, -72);
                     rectPage.X = rcPageRight.X + 10;
                     rectPage.Y = rcPageRight.Y + 10;
+                    rectPage.Height = rc.Bottom - rectPage.Y;
+                    Image chartImage = cc.GetChartImage();
+                    if (rectPage.Height < rectPage.Width * chartImage.Height / chartImage.Width)
+                    {
+                        _c1pdf.NewPage();
+                        rectPage.Y = rc.Y;
+                        rectPage.Height = rc.Height;
+                    }
 
                     _c1pdf.DrawImage(
-                        cc.GetChartImage(),
+                        chartImage,
                         rectPage,
                         ContentAlignment.TopLeft,
                         ImageSizeModeEnum.Scale);

@@ -218,8 +218,10 @@ namespace ValneRio.Tests
         [Fact]
         public void ReportWritesThePdfWithTheRecordAndAttachesTheLogs()
         {
+            // 60 samples 0.5 s apart: the table fills the page down to its bottom margin.
             ParameterInfo info;
-            VehicleControlHistory detail = ShowVchDetail(out info);
+            VehicleControlHistory detail = ShowVchDetail(out info, new[] { string.Join(",", R("DDR_ID_TRIGGER"), R("DDR_ID_TIMESTAMP"), "Speed") }
+                .Concat(Enumerable.Range(0, 60).Select(i => (i == 59 ? "*,0045_00000258+0," : ",0045_00000258-" + (59 - i) * 500 + ",") + i)).ToArray());
             string temp = Path.GetTempPath() + "vdas" + "ValneRioTemp";
             Directory.CreateDirectory(temp);
             File.WriteAllText(Path.Combine(temp, "VCH.log"), "0102030A");
@@ -257,6 +259,10 @@ namespace ValneRio.Tests
                 Assert.Contains("163", text);
                 Assert.Contains("Speed", text);
                 Assert.Contains("-0.5", text);
+                // The chart (the last image) is drawn at the page area's width and inside the page area.
+                var chart = document.GetPages().SelectMany(p => p.GetImages()).Last().Bounds;
+                Assert.InRange(chart.Width, 467, 469);
+                Assert.InRange(chart.Bottom, 72, 720);
                 Assert.True(document.Advanced.TryGetEmbeddedFiles(out var files));
                 Assert.Contains(files, f => f.Name == "VCH.log");
             }
