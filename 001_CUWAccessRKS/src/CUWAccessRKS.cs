@@ -183,7 +183,7 @@ namespace CUWAccessRKS
             int local_intHW = 0;
             try
             {
-                local_objIE = new InternetExplorer() as InternetExplorer;
+                local_objIE = new InternetExplorer();
                 local_objIE.Visible = true;
                 local_intHW = local_objIE.HWND;
 

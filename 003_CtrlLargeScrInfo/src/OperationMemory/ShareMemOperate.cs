@@ -321,28 +321,28 @@ namespace OperationMemory
 
         internal static short ReadInt16(int ofs)
         {
-            short n2Ret = (short)Marshal.ReadInt16(m_pnMemAreaPointer, ofs);
+            short n2Ret = Marshal.ReadInt16(m_pnMemAreaPointer, ofs);
             RenewOffsetVal(2);  //２バイト文
             return n2Ret;
         }
 
         internal static Int32 ReadInt32(int ofs)
         {
-            Int32 n4Ret = (Int32)Marshal.ReadInt32(m_pnMemAreaPointer, ofs);
+            Int32 n4Ret = Marshal.ReadInt32(m_pnMemAreaPointer, ofs);
             RenewOffsetVal(4);  //４バイト文
             return n4Ret;
         }
 
         internal static Int64 ReadInt64(int ofs)
         {
-            Int64 n8Ret = (Int64)Marshal.ReadInt64(m_pnMemAreaPointer, ofs);
+            Int64 n8Ret = Marshal.ReadInt64(m_pnMemAreaPointer, ofs);
             RenewOffsetVal(8);  //８バイト文
             return n8Ret;
         }
 
         internal static IntPtr ReadIntPtr(int ofs)
         {
-            IntPtr nPtrRet = (IntPtr)Marshal.ReadIntPtr(m_pnMemAreaPointer, ofs);
+            IntPtr nPtrRet = Marshal.ReadIntPtr(m_pnMemAreaPointer, ofs);
             RenewOffsetVal(Marshal.SizeOf(nPtrRet));  
             return nPtrRet;
         }
