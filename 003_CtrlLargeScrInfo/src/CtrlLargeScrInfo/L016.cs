@@ -46,8 +46,7 @@ namespace CtrlLargeScrInfo
 
             int n4L016Ofset = stShareMemHead.n4Offset_L016;
 
-            object stL016 = OperationMemory.ShareMemOperate.ReadStructure(n4L016Ofset, typeof(ST_L016));
-            o_stL016 = (ST_L016)stL016;
+            o_stL016 = (ST_L016)OperationMemory.ShareMemOperate.ReadStructure(n4L016Ofset, typeof(ST_L016));
         }
 
         /// <summary>
@@ -75,8 +74,7 @@ namespace CtrlLargeScrInfo
             // last pattern.
             for (int i = 0; i < n4PtnNum; i++)
             {
-                object stL016ScrInfoPtn = OperationMemory.ShareMemOperate.ReadStructure(n4Ofset, typeof(ST_L016_SCR_INFO_PTN));
-                L016_ScrInfoPtnList.Add((ST_L016_SCR_INFO_PTN)stL016ScrInfoPtn);
+                L016_ScrInfoPtnList.Add((ST_L016_SCR_INFO_PTN)OperationMemory.ShareMemOperate.ReadStructure(n4Ofset, typeof(ST_L016_SCR_INFO_PTN)));
 
                 n4Ofset += n4PtnSize;
             }

@@ -353,8 +353,7 @@ namespace CtrlLargeScrInfo
         public static void L017_GetOffset() 
         {
 			OperationMemory.ShareMemOperate.ST_SHAREMEM_HEAD stShareMemHead = OperationMemory.ShareMemOperate.ReadShareMemHead();
-            Int32 n4Ofset = stShareMemHead.n4Offset_L017;
-            m_MemOfset = n4Ofset;
+            m_MemOfset = stShareMemHead.n4Offset_L017;
         }
 
         /// <summary>
@@ -366,8 +365,7 @@ namespace CtrlLargeScrInfo
             // pass.
             L017_GetOffset();
 
-            object oScreen = OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_SCR));
-            o_stL017screenInfo = (ST_L017_SCR)oScreen;
+            o_stL017screenInfo = (ST_L017_SCR)OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_SCR));
 
             //オフセットの更新
             m_MemOfset += Marshal.SizeOf(typeof(ST_L017_SCR));
@@ -379,8 +377,7 @@ namespace CtrlLargeScrInfo
         public static void L017_GetFreezeColumn(out Int16 o_n2FreezeColumn)
         {
             // These Int16 count fields take 2 bytes each in the stream, so the cursor moves by 2.
-            Int16 n2Freeze = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
-            o_n2FreezeColumn = n2Freeze;
+            o_n2FreezeColumn = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
 
             //オフセットの更新
             m_MemOfset += 2;
@@ -391,8 +388,7 @@ namespace CtrlLargeScrInfo
         /// </summary>
         public static void L017_GetListColumnNum(out Int16 o_n2ListNum)
         {
-            Int16 n2Num = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
-            o_n2ListNum = n2Num;
+            o_n2ListNum = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
 
             //オフセットの更新
             m_MemOfset += 2;
@@ -410,8 +406,7 @@ namespace CtrlLargeScrInfo
             // bytes move it by 80.
             for (int i = 0; i < n2ColumnNum; i++)
             {
-                object oColumn = OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_DATAGRIDVIEW_COLUMN));
-                list.Add((ST_L017_DATAGRIDVIEW_COLUMN)oColumn);
+                list.Add((ST_L017_DATAGRIDVIEW_COLUMN)OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_DATAGRIDVIEW_COLUMN)));
 
                 //オフセットの更新
                 m_MemOfset += n4Size;
@@ -426,8 +421,7 @@ namespace CtrlLargeScrInfo
         /// </summary>
         public static void L017_GetDataSetColumnNum(out Int16 o_n2DataSetColumnNum)
         {
-            Int16 n2Num = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
-            o_n2DataSetColumnNum = n2Num;
+            o_n2DataSetColumnNum = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
 
             //オフセットの更新
             m_MemOfset += 2;
@@ -443,8 +437,7 @@ namespace CtrlLargeScrInfo
 
             for (int i = 0; i < n2ColumnNum; i++)
             {
-                object oColumn = OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_DATASET_COLUMN));
-                list.Add((ST_L017_DATASET_COLUMN)oColumn);
+                list.Add((ST_L017_DATASET_COLUMN)OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_DATASET_COLUMN)));
 
                 //オフセットの更新
                 m_MemOfset += n4Size;
@@ -457,8 +450,7 @@ namespace CtrlLargeScrInfo
         /// </summary>
         public static void L017_GetValidBitTblNum(out Int16 o_n2TblNum)
         {
-            Int16 n2Num = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
-            o_n2TblNum = n2Num;
+            o_n2TblNum = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
 
             //オフセットの更新
             m_MemOfset += 2;
@@ -476,8 +468,7 @@ namespace CtrlLargeScrInfo
             {
                 // Every fixed-size record is assumed to take exactly Marshal.SizeOf bytes in the
                 // stream. The list behind oBitPtn is not stepped over separately.
-                object oColumn = OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_VALID_BIT));
-                list.Add((ST_L017_VALID_BIT)oColumn);
+                list.Add((ST_L017_VALID_BIT)OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_VALID_BIT)));
 
                 //オフセットの更新
                 m_MemOfset += n4Size;
@@ -490,8 +481,7 @@ namespace CtrlLargeScrInfo
         /// </summary>
         public static void L017_GetCategoryFilterPtnTblNum(out Int16 o_n2TblNum)
         {
-            Int16 n2Num = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
-            o_n2TblNum = n2Num;
+            o_n2TblNum = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
 
             //オフセットの更新
             m_MemOfset += 2;
@@ -507,8 +497,7 @@ namespace CtrlLargeScrInfo
 
             for (int i = 0; i < n2TblNum; i++)
             {
-                object oColumn = OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_CATEGORY_FILTER_PTN));
-                list.Add((ST_L017_CATEGORY_FILTER_PTN)oColumn);
+                list.Add((ST_L017_CATEGORY_FILTER_PTN)OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_CATEGORY_FILTER_PTN)));
 
                 //オフセットの更新
                 m_MemOfset += n4Size;
@@ -521,8 +510,7 @@ namespace CtrlLargeScrInfo
         /// </summary>
         public static void L017_GetDateFilterPtnTblNum(out Int16 o_n2TblNum)
         {
-            Int16 n2Num = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
-            o_n2TblNum = n2Num;
+            o_n2TblNum = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
 
             //オフセットの更新
             m_MemOfset += 2;
@@ -538,8 +526,7 @@ namespace CtrlLargeScrInfo
 
             for (int i = 0; i < n2TblNum; i++)
             {
-                object oColumn = OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_DATE_FILTER_PTN));
-                list.Add((ST_L017_DATE_FILTER_PTN)oColumn);
+                list.Add((ST_L017_DATE_FILTER_PTN)OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_DATE_FILTER_PTN)));
 
                 //オフセットの更新
                 m_MemOfset += n4Size;
@@ -552,8 +539,7 @@ namespace CtrlLargeScrInfo
         /// </summary>
         public static void L017_GetDropDownListLangNum(out Int16 o_n2TblNum)
         {
-            Int16 n2Num = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
-            o_n2TblNum = n2Num;
+            o_n2TblNum = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
 
             //オフセットの更新
             m_MemOfset += 2;
@@ -571,8 +557,7 @@ namespace CtrlLargeScrInfo
             // value that getter returned.
             for (int i = 0; i < n4TblNum; i++)
             {
-                object oColumn = OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_DROPDOWNLIST));
-                list.Add((ST_L017_DROPDOWNLIST)oColumn);
+                list.Add((ST_L017_DROPDOWNLIST)OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_DROPDOWNLIST)));
 
                 //オフセットの更新
                 m_MemOfset += n4Size;
@@ -583,8 +568,7 @@ namespace CtrlLargeScrInfo
         // 通常データ変換テーブル数取得
         public static void L017_GetDataToLangTblNum(out Int16 o_n2TblNum)
         {
-            Int16 n2Num = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
-            o_n2TblNum = n2Num;
+            o_n2TblNum = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
 
             //オフセットの更新
             m_MemOfset += 2;
@@ -602,8 +586,7 @@ namespace CtrlLargeScrInfo
             // combination patterns are not read or skipped here.
             for (int i = 0; i < n2TblNum; i++)
             {
-                object oColumn = OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_DATA_LANG_TBL));
-                list.Add((ST_L017_DATA_LANG_TBL)oColumn);
+                list.Add((ST_L017_DATA_LANG_TBL)OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_DATA_LANG_TBL)));
 
                 //オフセットの更新
                 m_MemOfset += n4Size;
@@ -616,8 +599,7 @@ namespace CtrlLargeScrInfo
         /// </summary>
         public static void L017_GetPriorityDataToLangTblNum(out Int16 o_n2TblNum)
         {
-            Int16 n2Num = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
-            o_n2TblNum = n2Num;
+            o_n2TblNum = OperationMemory.ShareMemOperate.ReadInt16(m_MemOfset);
 
             //オフセットの更新
             m_MemOfset += 2;
@@ -633,8 +615,7 @@ namespace CtrlLargeScrInfo
 
             for (int i = 0; i < n2TblNum; i++)
             {
-                object oColumn = OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_PRIORITY_DATA_LANG_TBL));
-                list.Add((ST_L017_PRIORITY_DATA_LANG_TBL)oColumn);
+                list.Add((ST_L017_PRIORITY_DATA_LANG_TBL)OperationMemory.ShareMemOperate.ReadStructure(m_MemOfset, typeof(ST_L017_PRIORITY_DATA_LANG_TBL)));
 
                 //オフセットの更新
                 m_MemOfset += n4Size;

@@ -40,8 +40,7 @@ namespace CtrlLargeScrInfo
             int n4Offset_CtrlLargeScr2D = stShareMemHead.n4Offset_M008;
 
             //②指定したオフセットのポインタから、ST_M008を戻す
-            var obj = ShareMemOperate.ReadStructure(n4Offset_CtrlLargeScr2D, typeof(ST_M008));
-            o_stM008 = (ST_M008)obj;
+            o_stM008 = (ST_M008)ShareMemOperate.ReadStructure(n4Offset_CtrlLargeScr2D, typeof(ST_M008));
         }
         #endregion ScreenInfoGet
     }//class

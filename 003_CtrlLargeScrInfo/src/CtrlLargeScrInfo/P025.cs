@@ -33,8 +33,7 @@ namespace CtrlLargeScrInfo
 
             int n4P025Ofset = stShareMemHead.n4Offset_P025;
 
-            object stP025 = OperationMemory.ShareMemOperate.ReadStructure(n4P025Ofset, typeof(ST_P025));
-            o_stP025 = (ST_P025)stP025;
+            o_stP025 = (ST_P025)OperationMemory.ShareMemOperate.ReadStructure(n4P025Ofset, typeof(ST_P025));
         }
 
         #endregion

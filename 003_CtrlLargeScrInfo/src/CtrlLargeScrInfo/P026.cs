@@ -28,8 +28,7 @@ namespace CtrlLargeScrInfo
 
             int n4P026Ofset = stShareMemHead.n4Offset_P026;
 
-            object stP026 = OperationMemory.ShareMemOperate.ReadStructure(n4P026Ofset, typeof(ST_P026));
-            o_stP026 = (ST_P026)stP026;
+            o_stP026 = (ST_P026)OperationMemory.ShareMemOperate.ReadStructure(n4P026Ofset, typeof(ST_P026));
         }
         #endregion
     }

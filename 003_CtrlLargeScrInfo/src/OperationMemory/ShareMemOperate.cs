@@ -373,8 +373,7 @@ namespace OperationMemory
         //各画面が読み書きするオフセットを記憶する共通領域
         internal static ST_SHAREMEM_HEAD ReadShareMemHead()
         {
-            var obj = ReadStructure(0, typeof(ST_SHAREMEM_HEAD));
-            return (ST_SHAREMEM_HEAD)obj;
+            return (ST_SHAREMEM_HEAD)ReadStructure(0, typeof(ST_SHAREMEM_HEAD));
         }
     }
 }
