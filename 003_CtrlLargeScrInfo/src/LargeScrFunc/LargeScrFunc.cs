@@ -65,8 +65,7 @@ namespace LargeScrFunc
         /// </summary>
         public static void P025_WriteSharedMemory()
         {
-            int n4WriteOfset = OperationMemory.ShareMemOperate.GetOffset();
-            OperationMemory.ShareMemOperate.m_stShareMemHead.n4Offset_P025 = n4WriteOfset;
+            OperationMemory.ShareMemOperate.m_stShareMemHead.n4Offset_P025 = OperationMemory.ShareMemOperate.GetOffset();
 
             OperationMemory.ShareMemOperate.WriteData(m_stP025);
         }
@@ -103,8 +102,7 @@ namespace LargeScrFunc
         /// </summary>
         internal static void P026_WriteSharedMemory()
         {
-            int n4WriteOfset = OperationMemory.ShareMemOperate.GetOffset();
-            OperationMemory.ShareMemOperate.m_stShareMemHead.n4Offset_P026 = n4WriteOfset;
+            OperationMemory.ShareMemOperate.m_stShareMemHead.n4Offset_P026 = OperationMemory.ShareMemOperate.GetOffset();
 
             OperationMemory.ShareMemOperate.WriteData(m_stP026);
         }
@@ -164,8 +162,7 @@ namespace LargeScrFunc
         /// </summary>
         internal static void L016_WriteSharedMemory()
         {
-            int n4WriteOfset = OperationMemory.ShareMemOperate.GetOffset();
-            OperationMemory.ShareMemOperate.m_stShareMemHead.n4Offset_L016 = n4WriteOfset;
+            OperationMemory.ShareMemOperate.m_stShareMemHead.n4Offset_L016 = OperationMemory.ShareMemOperate.GetOffset();
 
             OperationMemory.ShareMemOperate.WriteData(m_stL016);
 

@@ -56,8 +56,7 @@ namespace LargeScrFunc
         {
             // Records where this screen starts, for example at 20 if it is the first screen after
             // the header. The reader finds the data through this header entry.
-            int n4Offset = ShareMemOperate.GetOffset();
-            ShareMemOperate.m_stShareMemHead.n4Offset_M008 = n4Offset;
+            ShareMemOperate.m_stShareMemHead.n4Offset_M008 = ShareMemOperate.GetOffset();
 
             // 1:画面情報
             ShareMemOperate.WriteData(m_stM008);
