@@ -126,8 +126,7 @@ namespace CS_MODULE
 			}
 
 			// “ú•t“ú•”•ÏŠ·QŽÀ‘•
-			uint dispDateType = rEbGetPara(181);
-			m_dwDispDateType = dispDateType;
+			m_dwDispDateType = rEbGetPara(181);
 
 			// All delegates point into this module, so none of them may be called after it is
 			// freed.
