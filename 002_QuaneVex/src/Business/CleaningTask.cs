@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Timers;
 using System.Collections.Generic;
+using QuaneVex.Common.Constant;
 using QuaneVex.Common.Entity;
 
 namespace QuaneVex.Business {
@@ -30,7 +31,7 @@ namespace QuaneVex.Business {
                 }
                 SetCleaningSchedule();
                 // Status 1 is set only when no step above threw an exception.
-                taskStatus = 1;
+                taskStatus = Constants.TaskStatus.Running;
             } catch (Exception e) {
                 Logger.Error("Unexpected exception occurred during starting process.", e);
             }
@@ -45,7 +46,7 @@ namespace QuaneVex.Business {
                 this.timer.Stop();
                 this.timer.Dispose();
             }
-            taskStatus = 0;
+            taskStatus = Constants.TaskStatus.Stopped;
         }
 
         /// <summary>
@@ -57,7 +58,7 @@ namespace QuaneVex.Business {
             if (interval != 0) {
                 // The setting is in seconds. For example 3600 gives 3,600,000 ms. Very large
                 // values overflow the int multiplication before the conversion to double.
-                timer.Interval = Convert.ToDouble(interval * 1000);
+                timer.Interval = Convert.ToDouble(interval * Constants.TimeUnitConvFactor.SecondToMillisecond);
                 timer.AutoReset = true;
                 timer.Elapsed += this.OnElapsedEvent;
                 timer.Start();
@@ -90,13 +91,13 @@ namespace QuaneVex.Business {
                     var validationErrorDisposalRule = destination.DisposalRule.ValidationError;
                     // Type 2 means files are set aside in the evacuation path; for other types
                     // there is no folder to clean.
-                    if(Convert.ToInt32(validationErrorDisposalRule.DisposalType) == 2) {
+                    if(Convert.ToInt32(validationErrorDisposalRule.DisposalType) == Constants.DisposalType.EVACUATE) {
                         if (validationErrorDisposalRule.Evacuate.AllowCleaning) {
                             DoCleaningCore(now, validationErrorDisposalRule.Evacuate.Path);
                         }
                     }
                     var transmissionErrorDisposalRule = destination.DisposalRule.TransmissionError;
-                    if(Convert.ToInt32(transmissionErrorDisposalRule.DisposalType) == 2) {
+                    if(Convert.ToInt32(transmissionErrorDisposalRule.DisposalType) == Constants.DisposalType.EVACUATE) {
                         if (transmissionErrorDisposalRule.Evacuate.AllowCleaning) {
                             DoCleaningCore(now, transmissionErrorDisposalRule.Evacuate.Path);
                         }

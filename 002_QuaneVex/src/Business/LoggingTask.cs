@@ -1,3 +1,4 @@
+using QuaneVex.Common.Constant;
 using QuaneVex.Common.Database;
 using QuaneVex.Common.Database.Model;
 using QuaneVex.Common.Entity;
@@ -107,7 +108,7 @@ namespace QuaneVex.Business
 
             if (intervalSeconds != 0)
             {
-                this.timer.Interval = Convert.ToDouble(intervalSeconds * 1000);
+                this.timer.Interval = Convert.ToDouble(intervalSeconds * Constants.TimeUnitConvFactor.SecondToMillisecond);
                 this.timer.AutoReset = true;
                 this.timer.Elapsed += new ElapsedEventHandler(this.OnElapsedEvent);
                 this.timer.Start();
@@ -192,7 +193,7 @@ namespace QuaneVex.Business
 
             this.Logger.InfoFormat("Wait for {0} seconds...", delaySeconds);
 
-            await Task.Delay(delaySeconds * 1000, this.cancellationToken).ConfigureAwait(false);
+            await Task.Delay(delaySeconds * Constants.TimeUnitConvFactor.SecondToMillisecond, this.cancellationToken).ConfigureAwait(false);
 
             this.Logger.Info("Resume logging process.");
 
