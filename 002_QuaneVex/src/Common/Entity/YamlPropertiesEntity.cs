@@ -1,4 +1,5 @@
 using QuaneVex.Common.Annotation;
+using QuaneVex.Common.Constant;
 using QuaneVex.Resource;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -528,7 +529,7 @@ namespace QuaneVex.Common.Entity
             /// <summary>処理完了後ファイル廃棄を呼び出す間隔(秒)</summary>
             [YamlMember(Alias = "disposal-task", ApplyNamingConventions = false)]
             [Display(Name = "disposal-task")]
-            [CustomIntRange(0, 999999, ErrorMessageResourceType = typeof(ErrorMessage), ErrorMessageResourceName = "ERROR_MESSAGE_0002")]
+            [CustomIntRange(0, Constants.ExternalPropertyRangeUpperLimit.TIMER_EXECUTION_INTERVAL, ErrorMessageResourceType = typeof(ErrorMessage), ErrorMessageResourceName = "ERROR_MESSAGE_0002")]
             public string DisposalTask
             {
                 // Interval in seconds, bounded to 0 through 999999, which is a little under 11.6
@@ -540,7 +541,7 @@ namespace QuaneVex.Common.Entity
             /// <summary>送信処理を呼び出す間隔(秒)</summary>
             [YamlMember(Alias = "transmission-task", ApplyNamingConventions = false)]
             [Display(Name = "transmission-task")]
-            [CustomIntRange(0, 999999, ErrorMessageResourceType = typeof(ErrorMessage), ErrorMessageResourceName = "ERROR_MESSAGE_0002")]
+            [CustomIntRange(0, Constants.ExternalPropertyRangeUpperLimit.TIMER_EXECUTION_INTERVAL, ErrorMessageResourceType = typeof(ErrorMessage), ErrorMessageResourceName = "ERROR_MESSAGE_0002")]
             public string TransmissionTask
             {
                 // Same 0 to 999999 second bound as the other task intervals. 999999 seconds is
@@ -551,7 +552,7 @@ namespace QuaneVex.Common.Entity
             /// <summary>ログ保存を呼び出す間隔(秒)</summary>
             [YamlMember(Alias = "logging-task", ApplyNamingConventions = false)]
             [Display(Name = "logging-task")]
-            [CustomIntRange(0, 999999, ErrorMessageResourceType = typeof(ErrorMessage), ErrorMessageResourceName = "ERROR_MESSAGE_0002")]
+            [CustomIntRange(0, Constants.ExternalPropertyRangeUpperLimit.TIMER_EXECUTION_INTERVAL, ErrorMessageResourceType = typeof(ErrorMessage), ErrorMessageResourceName = "ERROR_MESSAGE_0002")]
             public string LoggingTask
             {
                 // Same 0 to 999999 second bound. Zero passes validation.
@@ -561,7 +562,7 @@ namespace QuaneVex.Common.Entity
             /// <summary>保存期間経過クリーニングを呼び出す間隔(秒)</summary>
             [YamlMember(Alias = "cleaning-task", ApplyNamingConventions = false)]
             [Display(Name = "cleaning-task")]
-            [CustomIntRange(0, 999999, ErrorMessageResourceType = typeof(ErrorMessage), ErrorMessageResourceName = "ERROR_MESSAGE_0002")]
+            [CustomIntRange(0, Constants.ExternalPropertyRangeUpperLimit.TIMER_EXECUTION_INTERVAL, ErrorMessageResourceType = typeof(ErrorMessage), ErrorMessageResourceName = "ERROR_MESSAGE_0002")]
             public string CleaningTask
             {
                 // Same 0 to 999999 second bound as the other three intervals. Keeping all four
@@ -603,12 +604,12 @@ namespace QuaneVex.Common.Entity
             /// <summary> 最大待機秒 </summary>
             [YamlMember(Alias = "max", ApplyNamingConventions = false)]
             [Display(Name = "max")]
-            [CustomIntRange(0, 999999, ErrorMessageResourceType = typeof(ErrorMessage), ErrorMessageResourceName = "ERROR_MESSAGE_0002")]
+            [CustomIntRange(0, Constants.ExternalPropertyRangeUpperLimit.LOGGING_DELAY_SECOND, ErrorMessageResourceType = typeof(ErrorMessage), ErrorMessageResourceName = "ERROR_MESSAGE_0002")]
             public string Max { get; set; }
             /// <summary> 最小待機秒 </summary>
             [YamlMember(Alias = "min", ApplyNamingConventions = false)]
             [Display(Name = "min")]
-            [CustomIntRange(0, 999999, ErrorMessageResourceType = typeof(ErrorMessage), ErrorMessageResourceName = "ERROR_MESSAGE_0002")]
+            [CustomIntRange(0, Constants.ExternalPropertyRangeUpperLimit.LOGGING_DELAY_SECOND, ErrorMessageResourceType = typeof(ErrorMessage), ErrorMessageResourceName = "ERROR_MESSAGE_0002")]
             public string Min { get; set; }
         }
 
