@@ -143,8 +143,7 @@ namespace QuaneVex.Business
         /// <returns>移送用の情報を格納したインスタンス</returns>
         private MigrationInfoEntity CreateMigrationInfo(FileInfo fileInfo, YamlPropertiesEntity.DestinationEntity destination)
         {
-            var migrationInfo = new MigrationInfoEntity { FileInfo = fileInfo, Destination = destination };
-            return migrationInfo;
+            return new MigrationInfoEntity { FileInfo = fileInfo, Destination = destination };
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using log4net.Appender;
 using log4net.Layout;
-using System.IO;
 
 namespace QuaneVex.Common.Extension
 {
@@ -14,7 +13,7 @@ namespace QuaneVex.Common.Extension
         {
             try
             {
-                var fileStream = (Stream)LockingModel.AcquireLock();
+                var fileStream = LockingModel.AcquireLock();
 
                 if (fileStream.Length == 0)
                 {
