@@ -134,10 +134,10 @@ namespace ValneRio
             // The flag is read once from word 35 of the first sample only, and it picks column
             // 12's reading, its conversion and its header name for every row. It must not be null,
             // because the later Equals("1") calls on it would throw.
-            DieselFlag = DDRValueDetails.DDR_ID_3017(_AddressMap, (int)35, 0);
+            DieselFlag = DDRValueDetails.DDR_ID_3017(_AddressMap, 35, 0);
 
             //詳細データ
-            string[] retData = new String[(int)NUMBER + (int)1];
+            string[] retData = new String[NUMBER + 1];
             // The trigger time is read here so the Details rows carry their own timestamps,
             // independent of any other output.
             string TriggerTime = GetTriggerTime();   //Details出力用にトリガ発生日時も取り直す
@@ -192,59 +192,59 @@ namespace ValneRio
             // and are filled by the caller.
             string[] line = new string[(int)ePosition.MAX];
             //トリガとタイムスタンプは別で設定するため、2番目から入れていく
-            line[(int)ePosition.DDR_ID_3001] = DDRValueDetails.DDR_ID_3001(_AddressMap, (int)24, index);
-            line[(int)ePosition.DDR_ID_3002] = DDRValueDetails.DDR_ID_3002(_AddressMap, (int)25, index);
-            line[(int)ePosition.DDR_ID_3003] = DDRValueDetails.DDR_ID_3003(_AddressMap, (int)26, index);
-            line[(int)ePosition.DDR_ID_3004] = DDRValueDetails.DDR_ID_3004(_AddressMap, (int)27, index);
+            line[(int)ePosition.DDR_ID_3001] = DDRValueDetails.DDR_ID_3001(_AddressMap, 24, index);
+            line[(int)ePosition.DDR_ID_3002] = DDRValueDetails.DDR_ID_3002(_AddressMap, 25, index);
+            line[(int)ePosition.DDR_ID_3003] = DDRValueDetails.DDR_ID_3003(_AddressMap, 26, index);
+            line[(int)ePosition.DDR_ID_3004] = DDRValueDetails.DDR_ID_3004(_AddressMap, 27, index);
             // The three phase-angle values (UV, VW, WU) all come from word 27. Likewise, several
             // alarms share words 35, 38 and 39, so each reader picks its own part of a shared
             // word.
-            line[(int)ePosition.DDR_ID_3005] = DDRValueDetails.DDR_ID_3005(_AddressMap, (int)27, index);
-            line[(int)ePosition.DDR_ID_3006] = DDRValueDetails.DDR_ID_3006(_AddressMap, (int)27, index);
-            line[(int)ePosition.DDR_ID_3007] = DDRValueDetails.DDR_ID_3007(_AddressMap, (int)28, index);
-            line[(int)ePosition.DDR_ID_3008] = DDRValueDetails.DDR_ID_3008(_AddressMap, (int)29, index);
-            line[(int)ePosition.DDR_ID_3009] = DDRValueDetails.DDR_ID_3009(_AddressMap, (int)30, index);
-            line[(int)ePosition.DDR_ID_3010] = DDRValueDetails.DDR_ID_3010(_AddressMap, (int)31, index);
-            line[(int)ePosition.DDR_ID_3013] = DDRValueDetails.DDR_ID_3013(_AddressMap, (int)33, index);
-            line[(int)ePosition.DDR_ID_3014] = DDRValueDetails.DDR_ID_3014(_AddressMap, (int)34, index);
-            line[(int)ePosition.DDR_ID_3017] = DDRValueDetails.DDR_ID_3017(_AddressMap, (int)35, index);
-            line[(int)ePosition.DDR_ID_3020] = DDRValueDetails.DDR_ID_3020(_AddressMap, (int)35, index);
-            line[(int)ePosition.DDR_ID_3021] = DDRValueDetails.DDR_ID_3021(_AddressMap, (int)35, index);
-            line[(int)ePosition.DDR_ID_3022] = DDRValueDetails.DDR_ID_3022(_AddressMap, (int)35, index);
-            line[(int)ePosition.DDR_ID_3023] = DDRValueDetails.DDR_ID_3023(_AddressMap, (int)35, index);
-            line[(int)ePosition.DDR_ID_3028] = DDRValueDetails.DDR_ID_3028(_AddressMap, (int)35, index);
-            line[(int)ePosition.DDR_ID_3030] = DDRValueDetails.DDR_ID_3030(_AddressMap, (int)34, index);
-            line[(int)ePosition.DDR_ID_3032] = DDRValueDetails.DDR_ID_3032(_AddressMap, (int)38, index);
-            line[(int)ePosition.DDR_ID_3034] = DDRValueDetails.DDR_ID_3034(_AddressMap, (int)38, index);
-            line[(int)ePosition.DDR_ID_3037] = DDRValueDetails.DDR_ID_3037(_AddressMap, (int)39, index);
-            line[(int)ePosition.DDR_ID_3039] = DDRValueDetails.DDR_ID_3039(_AddressMap, (int)39, index);
-            line[(int)ePosition.DDR_ID_3040] = DDRValueDetails.DDR_ID_3040(_AddressMap, (int)36, index);
-            line[(int)ePosition.DDR_ID_3041] = DDRValueDetails.DDR_ID_3041(_AddressMap, (int)34, index);
+            line[(int)ePosition.DDR_ID_3005] = DDRValueDetails.DDR_ID_3005(_AddressMap, 27, index);
+            line[(int)ePosition.DDR_ID_3006] = DDRValueDetails.DDR_ID_3006(_AddressMap, 27, index);
+            line[(int)ePosition.DDR_ID_3007] = DDRValueDetails.DDR_ID_3007(_AddressMap, 28, index);
+            line[(int)ePosition.DDR_ID_3008] = DDRValueDetails.DDR_ID_3008(_AddressMap, 29, index);
+            line[(int)ePosition.DDR_ID_3009] = DDRValueDetails.DDR_ID_3009(_AddressMap, 30, index);
+            line[(int)ePosition.DDR_ID_3010] = DDRValueDetails.DDR_ID_3010(_AddressMap, 31, index);
+            line[(int)ePosition.DDR_ID_3013] = DDRValueDetails.DDR_ID_3013(_AddressMap, 33, index);
+            line[(int)ePosition.DDR_ID_3014] = DDRValueDetails.DDR_ID_3014(_AddressMap, 34, index);
+            line[(int)ePosition.DDR_ID_3017] = DDRValueDetails.DDR_ID_3017(_AddressMap, 35, index);
+            line[(int)ePosition.DDR_ID_3020] = DDRValueDetails.DDR_ID_3020(_AddressMap, 35, index);
+            line[(int)ePosition.DDR_ID_3021] = DDRValueDetails.DDR_ID_3021(_AddressMap, 35, index);
+            line[(int)ePosition.DDR_ID_3022] = DDRValueDetails.DDR_ID_3022(_AddressMap, 35, index);
+            line[(int)ePosition.DDR_ID_3023] = DDRValueDetails.DDR_ID_3023(_AddressMap, 35, index);
+            line[(int)ePosition.DDR_ID_3028] = DDRValueDetails.DDR_ID_3028(_AddressMap, 35, index);
+            line[(int)ePosition.DDR_ID_3030] = DDRValueDetails.DDR_ID_3030(_AddressMap, 34, index);
+            line[(int)ePosition.DDR_ID_3032] = DDRValueDetails.DDR_ID_3032(_AddressMap, 38, index);
+            line[(int)ePosition.DDR_ID_3034] = DDRValueDetails.DDR_ID_3034(_AddressMap, 38, index);
+            line[(int)ePosition.DDR_ID_3037] = DDRValueDetails.DDR_ID_3037(_AddressMap, 39, index);
+            line[(int)ePosition.DDR_ID_3039] = DDRValueDetails.DDR_ID_3039(_AddressMap, 39, index);
+            line[(int)ePosition.DDR_ID_3040] = DDRValueDetails.DDR_ID_3040(_AddressMap, 36, index);
+            line[(int)ePosition.DDR_ID_3041] = DDRValueDetails.DDR_ID_3041(_AddressMap, 34, index);
             // Unlike the other fields, 3043 and 3045 step one word per sample rather than one
             // block. index / DATA_DIVIDE turns the block offset back into the sample number, so
             // sample 3 (offset 48) reads word 376 + 3 = 379.
-            line[(int)ePosition.DDR_ID_3043] = DDRValueDetails.DDR_ID_3043(_AddressMap, (int)376, index / (int)DATA_DIVIDE);
-            line[(int)ePosition.DDR_ID_3044] = DDRValueDetails.DDR_ID_3044(_AddressMap, (int)37, index);
-            line[(int)ePosition.DDR_ID_3045] = DDRValueDetails.DDR_ID_3045(_AddressMap, (int)388, index / (int)DATA_DIVIDE);
-            line[(int)ePosition.DDR_ID_3046] = DDRValueDetails.DDR_ID_3046(_AddressMap, (int)39, index);
+            line[(int)ePosition.DDR_ID_3043] = DDRValueDetails.DDR_ID_3043(_AddressMap, 376, index / DATA_DIVIDE);
+            line[(int)ePosition.DDR_ID_3044] = DDRValueDetails.DDR_ID_3044(_AddressMap, 37, index);
+            line[(int)ePosition.DDR_ID_3045] = DDRValueDetails.DDR_ID_3045(_AddressMap, 388, index / DATA_DIVIDE);
+            line[(int)ePosition.DDR_ID_3046] = DDRValueDetails.DDR_ID_3046(_AddressMap, 39, index);
             // The next five values take a raw value already placed in this line, read before
             // conversion. They must stay after the lines that set 3037, 3032 and 3034, or they
             // would receive null.
-            line[(int)ePosition.DDR_ID_3031] = DDRValueDetails.DDR_ID_3031(_AddressMap, (int)38, index, line[(int)ePosition.DDR_ID_3037]);
-            line[(int)ePosition.DDR_ID_3033] = DDRValueDetails.DDR_ID_3033(_AddressMap, (int)38, index, line[(int)ePosition.DDR_ID_3032]);
-            line[(int)ePosition.DDR_ID_3035] = DDRValueDetails.DDR_ID_3035(_AddressMap, (int)38, index, line[(int)ePosition.DDR_ID_3034]);
-            line[(int)ePosition.DDR_ID_3036] = DDRValueDetails.DDR_ID_3036(_AddressMap, (int)38, index, line[(int)ePosition.DDR_ID_3034]);
-            line[(int)ePosition.DDR_ID_3038] = DDRValueDetails.DDR_ID_3038(_AddressMap, (int)39, index, line[(int)ePosition.DDR_ID_3034]);
+            line[(int)ePosition.DDR_ID_3031] = DDRValueDetails.DDR_ID_3031(_AddressMap, 38, index, line[(int)ePosition.DDR_ID_3037]);
+            line[(int)ePosition.DDR_ID_3033] = DDRValueDetails.DDR_ID_3033(_AddressMap, 38, index, line[(int)ePosition.DDR_ID_3032]);
+            line[(int)ePosition.DDR_ID_3035] = DDRValueDetails.DDR_ID_3035(_AddressMap, 38, index, line[(int)ePosition.DDR_ID_3034]);
+            line[(int)ePosition.DDR_ID_3036] = DDRValueDetails.DDR_ID_3036(_AddressMap, 38, index, line[(int)ePosition.DDR_ID_3034]);
+            line[(int)ePosition.DDR_ID_3038] = DDRValueDetails.DDR_ID_3038(_AddressMap, 39, index, line[(int)ePosition.DDR_ID_3034]);
 
             // Only one of the two generator-output readings is stored, and both land in column 12.
             // A flag of "1" selects the 3012 reader; any other value selects 3011.
             if (!DieselFlag.Equals("1"))
             {
-                line[(int)ePosition.DDR_ID_3011] = DDRValueDetails.DDR_ID_3011(_AddressMap, (int)32, index, DieselFlag);
+                line[(int)ePosition.DDR_ID_3011] = DDRValueDetails.DDR_ID_3011(_AddressMap, 32, index, DieselFlag);
             }
             else
             {
-                line[(int)ePosition.DDR_ID_3012] = DDRValueDetails.DDR_ID_3012(_AddressMap, (int)32, index, DieselFlag);
+                line[(int)ePosition.DDR_ID_3012] = DDRValueDetails.DDR_ID_3012(_AddressMap, 32, index, DieselFlag);
             }
 
             return line;
