@@ -34,7 +34,7 @@ namespace ValneRio
 
             // The parsed value is one nibble (0..F), so 0x8 >> 3 picks bit 7 of the whole byte.
             // For example, "A" gives 1.
-            PurgingError = (byte) ((Convert.ToByte(PurgingError) & (byte) 0x8) >> 3);
+            PurgingError = (byte) ((Convert.ToByte(PurgingError) & 0x8) >> 3);
             // The flag is compared as text, so only the exact string "1" marks this invalid. A
             // null flag throws NullReferenceException. An invalid result shows INVALID followed by
             // the decoded bit in two hex digits, not the raw byte.
@@ -68,7 +68,7 @@ namespace ValneRio
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out PurgingErrorRise)) return "";
 
             // Bit 2 of the byte. For example, 0x0C gives 1.
-            PurgingErrorRise = (byte) ((Convert.ToByte(PurgingErrorRise) & (byte) 0x4) >> 2);
+            PurgingErrorRise = (byte) ((Convert.ToByte(PurgingErrorRise) & 0x4) >> 2);
             return value3153.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, PurgingErrorRise)
                        : PurgingErrorRise.ToString();
@@ -99,7 +99,7 @@ namespace ValneRio
 
             // Keeps bits 0..1, so the result is 0..3 even though the description lists only 0 and
             // 1. Values 2 and 3 are not marked invalid here.
-            MainValveStatus = (byte)(Convert.ToByte(MainValveStatus) & (byte) 3);
+            MainValveStatus = (byte)(Convert.ToByte(MainValveStatus) & 3);
             return value3153.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, MainValveStatus)
                        : MainValveStatus.ToString();
@@ -125,7 +125,7 @@ namespace ValneRio
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out PreHeatingValveStatus)) return "";
 
             // For example, nibble "6" gives (6 & 6) >> 1 = 3.
-            PreHeatingValveStatus = (byte) ((Convert.ToByte(PreHeatingValveStatus) & (byte) 0x6) >> 1);
+            PreHeatingValveStatus = (byte) ((Convert.ToByte(PreHeatingValveStatus) & 0x6) >> 1);
             // No validity flag applies to this field, so every parsed value is returned as is.
             return PreHeatingValveStatus.ToString();
         }
@@ -183,7 +183,7 @@ namespace ValneRio
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out IacValveCloseFailed)) return "";
 
             // Bits 3..4 give 0..3. For example, 0x18 gives 3.
-            IacValveCloseFailed = (byte)((Convert.ToByte(IacValveCloseFailed) & (byte)0x18) >> 3);
+            IacValveCloseFailed = (byte)((Convert.ToByte(IacValveCloseFailed) & 0x18) >> 3);
             // This field becomes invalid when DDR_ID_3162's output is exactly "1". That method
             // returns only "0" or "1", so any other text counts as valid.
             return value3162.Equals("1")
@@ -211,7 +211,7 @@ namespace ValneRio
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out FireProtectionValveStatus)) return "";
 
             // Bit 2 of the byte. The result is only 0 or 1.
-            FireProtectionValveStatus = (byte) ((Convert.ToByte(FireProtectionValveStatus) & (byte) 0x4) >> 2);
+            FireProtectionValveStatus = (byte) ((Convert.ToByte(FireProtectionValveStatus) & 0x4) >> 2);
             return FireProtectionValveStatus.ToString();
         }
 
@@ -241,7 +241,7 @@ namespace ValneRio
 
             // For example, nibble "C" gives 3. Values 2 and 3 still pass through when the flag is
             // not "1".
-            IACFeedbacksensorStatus = (byte)((Convert.ToByte(IACFeedbacksensorStatus) & (byte)0xC) >> 2);
+            IACFeedbacksensorStatus = (byte)((Convert.ToByte(IACFeedbacksensorStatus) & 0xC) >> 2);
             return value3162.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, IACFeedbacksensorStatus)
                        : IACFeedbacksensorStatus.ToString();
@@ -271,7 +271,7 @@ namespace ValneRio
             // Only the high nibble is read. Bit 1 of the nibble is bit 5 of the byte.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out OutOfFuelError)) return "";
 
-            OutOfFuelError = (byte)((Convert.ToByte(OutOfFuelError) & (byte)0x2) >> 1);
+            OutOfFuelError = (byte)((Convert.ToByte(OutOfFuelError) & 0x2) >> 1);
             return value3162.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, OutOfFuelError)
                        : OutOfFuelError.ToString();
@@ -301,7 +301,7 @@ namespace ValneRio
             // Full byte. Bits 3..4 give 0..3.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out ComparatorRelayError)) return "";
 
-            ComparatorRelayError = (byte)((Convert.ToByte(ComparatorRelayError) & (byte)0x18) >> 3);
+            ComparatorRelayError = (byte)((Convert.ToByte(ComparatorRelayError) & 0x18) >> 3);
             return value3162.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, ComparatorRelayError)
                        : ComparatorRelayError.ToString();
@@ -361,7 +361,7 @@ namespace ValneRio
             // Full byte, bit 2.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out CRError)) return "";
 
-            CRError = (byte)((Convert.ToByte(CRError) & (byte)0x4) >> 2);
+            CRError = (byte)((Convert.ToByte(CRError) & 0x4) >> 2);
             return value3162.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, CRError)
                        : CRError.ToString();
@@ -391,7 +391,7 @@ namespace ValneRio
             // Full byte, bit 1.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out MultiBurner)) return "";
 
-            MultiBurner = (byte)((Convert.ToByte(MultiBurner) & (byte)0x2) >> 1);
+            MultiBurner = (byte)((Convert.ToByte(MultiBurner) & 0x2) >> 1);
             return value3162.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, MultiBurner)
                        : MultiBurner.ToString();
@@ -421,7 +421,7 @@ namespace ValneRio
             // Only the high nibble is read. Bit 1 of the nibble is bit 5 of the byte.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out DesignerSamplingMode)) return "";
 
-            DesignerSamplingMode = (byte)((Convert.ToByte(DesignerSamplingMode) & (byte)0x2) >> 1);
+            DesignerSamplingMode = (byte)((Convert.ToByte(DesignerSamplingMode) & 0x2) >> 1);
             // This field uses the DDR_ID_3170 output as its flag, not DDR_ID_3162.
             return value3170.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, DesignerSamplingMode)
@@ -454,7 +454,7 @@ namespace ValneRio
 
             // The result is only 0 or 1, so the "1" check in the dependent fields is the whole
             // test.
-            HardWareType = (byte)(Convert.ToByte(HardWareType) & (byte)0x1);
+            HardWareType = (byte)(Convert.ToByte(HardWareType) & 0x1);
             // This value is the flag for the fields that follow, so it has no validity check of
             // its own.
             return HardWareType.ToString();
@@ -484,7 +484,7 @@ namespace ValneRio
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out FlameIntensityError)) return "";
 
             // Full byte, bit 3.
-            FlameIntensityError = (byte)((Convert.ToByte(FlameIntensityError) & (byte)0x8) >> 3);
+            FlameIntensityError = (byte)((Convert.ToByte(FlameIntensityError) & 0x8) >> 3);
             return value3170.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, FlameIntensityError)
                        : FlameIntensityError.ToString();
@@ -514,7 +514,7 @@ namespace ValneRio
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out HighTempBypassError)) return "";
 
             // Full byte, bit 2.
-            HighTempBypassError = (byte)((Convert.ToByte(HighTempBypassError) & (byte)0x4) >> 2);
+            HighTempBypassError = (byte)((Convert.ToByte(HighTempBypassError) & 0x4) >> 2);
             return value3170.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, HighTempBypassError)
                        : HighTempBypassError.ToString();
@@ -544,7 +544,7 @@ namespace ValneRio
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out OutOfFuelErrorFlag)) return "";
 
             // Full byte, bit 1.
-            OutOfFuelErrorFlag = (byte)((Convert.ToByte(OutOfFuelErrorFlag) & (byte)0x2) >> 1);
+            OutOfFuelErrorFlag = (byte)((Convert.ToByte(OutOfFuelErrorFlag) & 0x2) >> 1);
             return value3170.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, OutOfFuelErrorFlag)
                        : OutOfFuelErrorFlag.ToString();
@@ -573,7 +573,7 @@ namespace ValneRio
             // is the reserved code.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out SensitiveLevel)) return "";
 
-            SensitiveLevel = (byte)(Convert.ToByte(SensitiveLevel) & (byte)0xF);
+            SensitiveLevel = (byte)(Convert.ToByte(SensitiveLevel) & 0xF);
             return 15 == SensitiveLevel || value3170.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, SensitiveLevel)
                        : SensitiveLevel.ToString();
@@ -633,7 +633,7 @@ namespace ValneRio
             // The high nibble is the value, 0..15. 15 is the reserved code.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out MaxPilotIgnitionTime)) return "";
 
-            MaxPilotIgnitionTime = (byte)(Convert.ToByte(MaxPilotIgnitionTime) & (byte)0xF);
+            MaxPilotIgnitionTime = (byte)(Convert.ToByte(MaxPilotIgnitionTime) & 0xF);
             return 15 == MaxPilotIgnitionTime || value3170.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, MaxPilotIgnitionTime)
                        : MaxPilotIgnitionTime.ToString();
@@ -690,7 +690,7 @@ namespace ValneRio
             // The high nibble is the value, 0..15. 15 is reserved.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out PFGPurgingTime)) return "";
 
-            PFGPurgingTime = (byte)(Convert.ToByte(PFGPurgingTime) & (byte)0xF);
+            PFGPurgingTime = (byte)(Convert.ToByte(PFGPurgingTime) & 0xF);
             return 15 == PFGPurgingTime || value3170.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, PFGPurgingTime)
                        : PFGPurgingTime.ToString();
@@ -747,7 +747,7 @@ namespace ValneRio
             // High nibble, bits 1..3, giving 0..7. 7 is reserved. For example, "E" gives 7.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out SmokeLevel)) return "";
 
-            SmokeLevel = (byte)((Convert.ToByte(SmokeLevel) & (byte)0xe) >> 1);
+            SmokeLevel = (byte)((Convert.ToByte(SmokeLevel) & 0xe) >> 1);
             return 7 == SmokeLevel || value3170.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, SmokeLevel)
                        : SmokeLevel.ToString();
@@ -770,7 +770,7 @@ namespace ValneRio
             // High nibble, bit 0, which is bit 4 of the byte.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out FireProtection)) return "";
 
-            FireProtection = (byte)(Convert.ToByte(FireProtection) & (byte)0x1);
+            FireProtection = (byte)(Convert.ToByte(FireProtection) & 0x1);
             return value3170.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, FireProtection)
                        : FireProtection.ToString();
@@ -793,7 +793,7 @@ namespace ValneRio
             // Full byte, bit 3. The result is only 0 or 1.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out PurgingCycleCountLimit)) return "";
 
-            PurgingCycleCountLimit = (byte)((Convert.ToByte(PurgingCycleCountLimit) & (byte)0x8) >> 3);
+            PurgingCycleCountLimit = (byte)((Convert.ToByte(PurgingCycleCountLimit) & 0x8) >> 3);
             return value3170.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, PurgingCycleCountLimit)
                        : PurgingCycleCountLimit.ToString();
@@ -821,7 +821,7 @@ namespace ValneRio
             // Full byte, bits 1..2. Here 0 is the reserved code, not the top value.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out CRVoltage)) return "";
 
-            CRVoltage = (byte)((Convert.ToByte(CRVoltage) & (byte)0x6) >> 1);
+            CRVoltage = (byte)((Convert.ToByte(CRVoltage) & 0x6) >> 1);
             // For example, 0x06 gives 3 and is valid, while 0x01 gives 0 and is invalid.
             return CRVoltage == 0 || value3170.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, CRVoltage)
@@ -850,7 +850,7 @@ namespace ValneRio
             // High nibble, bits 2..3, giving 0..3. 3 is reserved.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out IgnitionTimes)) return "";
 
-            IgnitionTimes = (byte)((Convert.ToByte(IgnitionTimes) & (byte)0xc) >> 2);
+            IgnitionTimes = (byte)((Convert.ToByte(IgnitionTimes) & 0xc) >> 2);
             return 3 == IgnitionTimes || value3170.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, IgnitionTimes)
                        : IgnitionTimes.ToString();
@@ -1024,7 +1024,7 @@ namespace ValneRio
             // High nibble, bit 1, which is bit 5 of the byte.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out EDPAlarmStatus)) return "";
 
-            EDPAlarmStatus = (byte)((Convert.ToByte(EDPAlarmStatus) & (byte)0x2) >> 1);
+            EDPAlarmStatus = (byte)((Convert.ToByte(EDPAlarmStatus) & 0x2) >> 1);
             // This output is the flag for DDR_ID_3191 to DDR_ID_3208, where the string "1" marks
             // them invalid.
             return EDPAlarmStatus.ToString();
@@ -1053,7 +1053,7 @@ namespace ValneRio
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out EDPSetValue)) return "";
 
             // For example, 0x1C gives 7.
-            EDPSetValue = (byte)((Convert.ToByte(EDPSetValue) & (byte)0x1C) >>2);
+            EDPSetValue = (byte)((Convert.ToByte(EDPSetValue) & 0x1C) >>2);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, EDPSetValue)
                        : EDPSetValue.ToString();
@@ -1083,7 +1083,7 @@ namespace ValneRio
             // Full byte, bit 1.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out EDPModelFlag)) return "";
 
-            EDPModelFlag = (byte)((Convert.ToByte(EDPModelFlag) & (byte)0x2) >> 1);
+            EDPModelFlag = (byte)((Convert.ToByte(EDPModelFlag) & 0x2) >> 1);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, EDPModelFlag)
                        : EDPModelFlag.ToString();
@@ -1113,7 +1113,7 @@ namespace ValneRio
             // Full byte, bit 0.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out EDPSetValueChangedFlag)) return "";
 
-            EDPSetValueChangedFlag = (byte)(Convert.ToByte(EDPSetValueChangedFlag) & (byte)0x1);
+            EDPSetValueChangedFlag = (byte)(Convert.ToByte(EDPSetValueChangedFlag) & 0x1);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, EDPSetValueChangedFlag)
                        : EDPSetValueChangedFlag.ToString();
@@ -1143,7 +1143,7 @@ namespace ValneRio
             // High nibble, bit 3, which is bit 7 of the byte.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out EDPOnOffStatus)) return "";
 
-            EDPOnOffStatus = (byte)((Convert.ToByte(EDPOnOffStatus) & (byte)0x8) >> 3);
+            EDPOnOffStatus = (byte)((Convert.ToByte(EDPOnOffStatus) & 0x8) >> 3);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, EDPOnOffStatus)
                        : EDPOnOffStatus.ToString();
@@ -1173,7 +1173,7 @@ namespace ValneRio
             // High nibble, bit 2, which is bit 6 of the byte.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out EDPConnectionStatus)) return "";
 
-            EDPConnectionStatus = (byte)((Convert.ToByte(EDPConnectionStatus) & (byte)0x4) >> 2);
+            EDPConnectionStatus = (byte)((Convert.ToByte(EDPConnectionStatus) & 0x4) >> 2);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, EDPConnectionStatus)
                        : EDPConnectionStatus.ToString();
@@ -1201,7 +1201,7 @@ namespace ValneRio
             // Full byte, bits 0..5, giving 0..63.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out EDPMainStatus)) return "";
 
-            EDPMainStatus = (byte)(Convert.ToByte(EDPMainStatus) & (byte)0x3F);
+            EDPMainStatus = (byte)(Convert.ToByte(EDPMainStatus) & 0x3F);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, EDPMainStatus)
                        : EDPMainStatus.ToString();
@@ -1229,7 +1229,7 @@ namespace ValneRio
             // Full byte, bits 2..7, giving 0..63. For example, 0xFC gives 63.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out WH_Setting)) return "";
 
-            WH_Setting = (byte)((Convert.ToByte(WH_Setting) & (byte)0xfc) >> 2);
+            WH_Setting = (byte)((Convert.ToByte(WH_Setting) & 0xfc) >> 2);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, WH_Setting)
                        : WH_Setting.ToString();
@@ -1290,7 +1290,7 @@ namespace ValneRio
             // High nibble, bits 1..3, giving 0..7.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out DLOW)) return "";
 
-            DLOW = (byte)((Convert.ToByte(DLOW) & (byte)0xe) >> 1);
+            DLOW = (byte)((Convert.ToByte(DLOW) & 0xe) >> 1);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, DLOW)
                        : DLOW.ToString();
@@ -1318,7 +1318,7 @@ namespace ValneRio
             // Full byte, bits 3..4, giving 0..3.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out EDP_Confirmation)) return "";
 
-            EDP_Confirmation = (byte)((Convert.ToByte(EDP_Confirmation) & (byte)0x18) >> 3);
+            EDP_Confirmation = (byte)((Convert.ToByte(EDP_Confirmation) & 0x18) >> 3);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, EDP_Confirmation)
                        : EDP_Confirmation.ToString();
@@ -1349,7 +1349,7 @@ namespace ValneRio
 
             // The mask is only 0xFC, so bits 8..11 of the 12-bit value are dropped and the result
             // is bits 2..7, 0..63. For example, 0xABC gives 0xBC >> 2 = 47.
-            EDPDetectedValue = (ushort) ((Convert.ToInt16(EDPDetectedValue) & (byte) 0xFC) >> 2);
+            EDPDetectedValue = (ushort) ((Convert.ToInt16(EDPDetectedValue) & 0xFC) >> 2);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, EDPDetectedValue)
                        : EDPDetectedValue.ToString();
@@ -1407,7 +1407,7 @@ namespace ValneRio
             // Full byte, bits 0..2, giving 0..7.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out WH_Feedback)) return "";
 
-            WH_Feedback = (byte) (Convert.ToByte(WH_Feedback) & (byte) 0x7);
+            WH_Feedback = (byte) (Convert.ToByte(WH_Feedback) & 0x7);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, WH_Feedback)
                        : WH_Feedback.ToString();
@@ -1435,7 +1435,7 @@ namespace ValneRio
             // High nibble, bits 2..3, giving 0..3.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out SecondPump_Status)) return "";
 
-            SecondPump_Status = (byte) ((Convert.ToByte(SecondPump_Status) & (byte) 0xc) >> 2);
+            SecondPump_Status = (byte) ((Convert.ToByte(SecondPump_Status) & 0xc) >> 2);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, SecondPump_Status)
                        : SecondPump_Status.ToString();
@@ -1463,7 +1463,7 @@ namespace ValneRio
             // Full byte, bits 0..5, giving 0..63.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out PressureSetting)) return "";
 
-            PressureSetting = (byte) (Convert.ToByte(PressureSetting) & (byte) 0x3f);
+            PressureSetting = (byte) (Convert.ToByte(PressureSetting) & 0x3f);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, PressureSetting)
                        : PressureSetting.ToString();
@@ -1518,7 +1518,7 @@ namespace ValneRio
             byte DLOW_Calibration;
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out DLOW_Calibration)) return "";
 
-            DLOW_Calibration = (byte) ((Convert.ToByte(DLOW_Calibration) & (byte) 0xe) >> 1);
+            DLOW_Calibration = (byte) ((Convert.ToByte(DLOW_Calibration) & 0xe) >> 1);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, DLOW_Calibration)
                        : DLOW_Calibration.ToString();
@@ -1544,7 +1544,7 @@ namespace ValneRio
             byte EDP_Confirmation_Calibration;
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out EDP_Confirmation_Calibration)) return "";
 
-            EDP_Confirmation_Calibration = (byte) (Convert.ToByte(EDP_Confirmation_Calibration) & (byte) 0x3);
+            EDP_Confirmation_Calibration = (byte) (Convert.ToByte(EDP_Confirmation_Calibration) & 0x3);
             return value3190.Equals("1")
                        ? string.Format("{0}({1:X2})", INVALID, EDP_Confirmation_Calibration)
                        : EDP_Confirmation_Calibration.ToString();
@@ -1573,7 +1573,7 @@ namespace ValneRio
             // High nibble, bit 1, which is bit 5 of the byte.
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out EDPModelFlagEFD)) return "";
 
-            EDPModelFlagEFD = (byte) ((Convert.ToByte(EDPModelFlagEFD) & (byte) 0x2) >> 1);
+            EDPModelFlagEFD = (byte) ((Convert.ToByte(EDPModelFlagEFD) & 0x2) >> 1);
             // Validity comes from DDR_ID_3210's text output. Codes "5" and "7" mark this invalid,
             // and every other code, 0..7, is valid.
             return value3210.Equals("5") || value3210.Equals("7")
@@ -1602,7 +1602,7 @@ namespace ValneRio
 
             // For example, 0x14 gives 5 and 0x1C gives 7, the two codes that invalidate the
             // dependent fields.
-            Status_When_EDPAlarm = (byte) ((Convert.ToByte(Status_When_EDPAlarm) & (byte) 0x1c) >> 2);
+            Status_When_EDPAlarm = (byte) ((Convert.ToByte(Status_When_EDPAlarm) & 0x1c) >> 2);
             return Status_When_EDPAlarm.ToString();
         }
 
@@ -1714,7 +1714,7 @@ namespace ValneRio
             if (!byte.TryParse(map.ToString((address << 1) + (index << 1), 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out MainStatus)) return "";
 
             // For example, 0x0E gives 7.
-            MainStatus = (byte) ((Convert.ToByte(MainStatus) & (byte) 0xE) >> 1);
+            MainStatus = (byte) ((Convert.ToByte(MainStatus) & 0xE) >> 1);
             return value3210.Equals("5") || value3210.Equals("7") || value3226.Equals("0")
                        ? string.Format("{0}({1:X2})", INVALID, MainStatus)
                        : MainStatus.ToString();
