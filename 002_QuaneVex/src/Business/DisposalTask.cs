@@ -4,6 +4,7 @@ using System.Linq;
 using System.Timers;
 using System.Threading;
 using System.Collections.Generic;
+using QuaneVex.Common.Constant;
 using QuaneVex.Common.Entity;
 using QuaneVex.Common.Database;
 using QuaneVex.Common.Database.Model;
@@ -39,7 +40,7 @@ namespace QuaneVex.Business {
                     Dispose();
                 }
                 SetDisposalSchedule();
-                taskStatus = 1;
+                taskStatus = Constants.TaskStatus.Running;
             } catch (Exception e) {
                 Logger.Error("Unexpected exception occurred during starting process.", e);
             }
@@ -53,7 +54,7 @@ namespace QuaneVex.Business {
                 timer.Stop();
                 timer.Dispose();
             }
-            taskStatus = 0;
+            taskStatus = Constants.TaskStatus.Stopped;
         }
 
         /// <summary>
@@ -63,7 +64,7 @@ namespace QuaneVex.Business {
             int interval = Convert.ToInt32(yamlProperties.ApplicationSetting.Common.ExecutionInterval.DisposalTask);
             timer = new Timer();
             if (interval != 0) {
-                timer.Interval = Convert.ToDouble(interval * 1000);
+                timer.Interval = Convert.ToDouble(interval * Constants.TimeUnitConvFactor.SecondToMillisecond);
                 timer.AutoReset = true;
                 timer.Elapsed += this.OnElapsedEvent;
                 timer.Start();
@@ -153,7 +154,7 @@ namespace QuaneVex.Business {
                             DeleteProcessInfo(processInfo);
                             return;
                         }
-                        if (Convert.ToInt32(transmissionErrorDisposalRule.DisposalType) == 2) {
+                        if (Convert.ToInt32(transmissionErrorDisposalRule.DisposalType) == Constants.DisposalType.EVACUATE) {
                             Logger.InfoFormat("Evacuate the file. [TARGET_FILE : {0}]", fileInfo.FullName);
                             Directory.CreateDirectory(Path.Combine(transmissionErrorDisposalRule.Evacuate.Path, Convert.ToString(processInfo.Id)));
                             FileInfo evacuatedFile = new FileInfo(Path.Combine(transmissionErrorDisposalRule.Evacuate.Path, Convert.ToString(processInfo.Id), processInfo.OriginalFileName));

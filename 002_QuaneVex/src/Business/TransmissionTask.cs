@@ -1,4 +1,5 @@
 using QuaneVex.Common.Client;
+using QuaneVex.Common.Constant;
 using QuaneVex.Common.Database;
 using QuaneVex.Common.Database.Model;
 using QuaneVex.Common.Entity;
@@ -68,7 +69,7 @@ namespace QuaneVex.Business
                 ApplyHashValueQuantityLimit(yamlProperties.ApplicationSetting.Destinations);
 
                 // Set task status.
-                taskStatus = 1;
+                taskStatus = Constants.TaskStatus.Running;
 
                 // Exclusively operate the accumulated files at process startup.
                 OperateAccumulatedFiles();
@@ -133,7 +134,7 @@ namespace QuaneVex.Business
             restClient.Dispose();
 
             // Reset task status.
-            taskStatus = 0;
+            taskStatus = Constants.TaskStatus.Stopped;
         }
 
         /// <summary>
@@ -219,7 +220,7 @@ namespace QuaneVex.Business
 
             // If the value is 0, it means not set.
             if (interval != 0) {
-                timer.Interval = Convert.ToDouble(interval * 1000);
+                timer.Interval = Convert.ToDouble(interval * Constants.TimeUnitConvFactor.SecondToMillisecond);
                 timer.AutoReset = true;
                 timer.Elapsed += new ElapsedEventHandler(OnElapsedEvent);
                 timer.Start();
@@ -385,7 +386,7 @@ namespace QuaneVex.Business
             int compressionMethod = Convert.ToInt32(destination.TransmissionRule.CompressionMethod);
             bool isOperatingSuccess = true;
             switch (CheckCompressionStatus(processInfo, compressionMethod)) {
-                case 0: {
+                case Constants.CompressionStatus.UNCOMPRESSED: {
                     Logger.Info("Compress the file.");
 
                     transmitFileInfo = DoProperCompression(fileInfo, destination.TransmissionRule);
@@ -395,12 +396,12 @@ namespace QuaneVex.Business
                     // Final Tampering Validation. (Validation for compressed file.)
                     isOperatingSuccess = DoValidation(transmitFileInfo, destination, processInfo, CreateValidationStepList(processInfo.IsValidated, true));
                     break;
-                } case 1: {
+                } case Constants.CompressionStatus.COMPRESSED: {
                     transmitFileInfo = new FileInfo(processInfo.CompressedFilePath);
                     // Final Tampering Validation. (Validation for compressed file.)
                     isOperatingSuccess = DoValidation(transmitFileInfo, destination, processInfo, CreateValidationStepList(processInfo.IsValidated, true));
                     break;
-                } case 2: {
+                } case Constants.CompressionStatus.NOT_REQUIRED: {
                     transmitFileInfo = fileInfo;
                     break;
                 }
@@ -513,14 +514,14 @@ namespace QuaneVex.Business
         /// </summary>
         private ushort CheckCompressionStatus(ProcessInfo processInfo, int compressionMethod) {
             // Projecting Status. (0: TODO, 1: DONE, 2: NONE)
-            if (compressionMethod == 0) {
-                return 2;
+            if (compressionMethod == Constants.CompressionMethod.NOT_COMPRESSION) {
+                return Constants.CompressionStatus.NOT_REQUIRED;
             } else if (string.IsNullOrWhiteSpace(processInfo.CompressedFilePath)) {
-                return 0;
+                return Constants.CompressionStatus.UNCOMPRESSED;
             } else if (new FileInfo(processInfo.CompressedFilePath).Exists) {
-                return 1;
+                return Constants.CompressionStatus.COMPRESSED;
             } else {
-                return 0;
+                return Constants.CompressionStatus.UNCOMPRESSED;
             }
         }
 
@@ -685,7 +686,7 @@ namespace QuaneVex.Business
                 updatedRecord.UpdatedAt = DateTimeOffset.Now;
 
                 // "NONE", no file compression.
-                if (compressionMethod != 0) {
+                if (compressionMethod != Constants.CompressionMethod.NOT_COMPRESSION) {
                     updatedRecord.CompressedFilePath = compressedFileInfo.FullName;
                     // This salted double MD5 must match the one in ValidateTampering, because the
                     // Step99 check compares against CompressedHashValue. Changing the formula in
@@ -769,14 +770,14 @@ namespace QuaneVex.Business
                 case OperationResult.TransmissionError: {
                     // The as cast yields null when T does not match the result kind, and the
                     // following line then throws NullReferenceException.
-                    YamlPropertiesEntity.TransmissionErrorEntity transmissionErrorDetailedDisposalRule = (object)detailedDisposalRule as YamlPropertiesEntity.TransmissionErrorEntity;
+                    YamlPropertiesEntity.TransmissionErrorEntity transmissionErrorDetailedDisposalRule = detailedDisposalRule as YamlPropertiesEntity.TransmissionErrorEntity;
 
                     DisposeFileImmediately(transmissionErrorDetailedDisposalRule.DisposalType, transmissionErrorDetailedDisposalRule.Evacuate.Path, processInfo, fileInfo, compressedFileInfo);
 
                     break;
                 }
                 case OperationResult.ValidationError: {
-                    YamlPropertiesEntity.ValidationErrorEntity validationErrorDetailedDisposalRule = (object)detailedDisposalRule as YamlPropertiesEntity.ValidationErrorEntity;
+                    YamlPropertiesEntity.ValidationErrorEntity validationErrorDetailedDisposalRule = detailedDisposalRule as YamlPropertiesEntity.ValidationErrorEntity;
 
                     DisposeFileImmediately(validationErrorDetailedDisposalRule.DisposalType, validationErrorDetailedDisposalRule.Evacuate.Path, processInfo, fileInfo, compressedFileInfo);
 
@@ -796,7 +797,7 @@ namespace QuaneVex.Business
         private void DisposeFileImmediately(string disposalType, string evacuationPath, ProcessInfo processInfo, FileInfo fileInfo, FileInfo compressedFileInfo) {
             // Only the value 2 evacuates. Any other disposal type, including an unparsable one,
             // deletes the file if Convert.ToInt32 succeeds.
-            if (2 == Convert.ToInt32(disposalType)) {  // EVACUATION
+            if (Constants.DisposalType.EVACUATE == Convert.ToInt32(disposalType)) {  // EVACUATION
                 EvacuateFile(fileInfo, compressedFileInfo, processInfo, evacuationPath);
             } else {  // DELETION
                 DeleteFile(fileInfo, compressedFileInfo);
@@ -852,11 +853,11 @@ namespace QuaneVex.Business
             string fileAlias = originalFileName;  // RAW
 
             switch (compressionMethod) {
-                case 1: {
+                case Constants.CompressionMethod.ZSTANDARD: {
                     fileAlias = zstandardClient.CreateCompressedFileName(originalFileName);
                     break;
                 }
-                case 2: {
+                case Constants.CompressionMethod.GZIP: {
                     fileAlias = gZipClient.CreateCompressedFileName(originalFileName);
                     break;
                 }
@@ -1059,14 +1060,14 @@ namespace QuaneVex.Business
             FileInfo transmitFileInfo = null;
             // Only methods 1 and 2 produce a file. Any other value returns null.
             switch (Convert.ToInt32(transmissionRule.CompressionMethod)) {
-                case 1: {
+                case Constants.CompressionMethod.ZSTANDARD: {
                     transmitFileInfo = new FileInfo(zstandardClient.CreateCompressedFilePath(fileInfo.FullName));
 
                     zstandardClient.Compress(fileInfo.FullName, transmitFileInfo.FullName, compressionLevel);
 
                     break;
                 }
-                case 2: {
+                case Constants.CompressionMethod.GZIP: {
                     transmitFileInfo = new FileInfo(gZipClient.CreateCompressedFilePath(fileInfo.FullName));
 
                     // The configured integer is converted to

@@ -6,6 +6,7 @@ using System.Text;
 using System.Threading;
 using System.Runtime.Remoting.Proxies;
 using System.Runtime.Remoting.Messaging;
+using QuaneVex.Common.Constant;
 using QuaneVex.Common.Util;
 
 namespace QuaneVex.Common.Aspect {
@@ -87,7 +88,7 @@ namespace QuaneVex.Common.Aspect {
         private string EditLogMessage(int logLevel, string content) {
             // Depth 4 skips this method, Invoke and the remoting frames so that the caller of the
             // logger is reported; adding a layer of calls shifts which frame is named.
-            StackFrame stackFrame = new StackFrame(4, true);
+            StackFrame stackFrame = new StackFrame(Constants.CustomLogSetting.SKIP_FRAMES, true);
             // Gives a CSV line of module, level, class#method, thread id, line number, an empty
             // column and the message; the columns that may contain text are quoted.
             return string.Format("\"{0}\",{1},\"{2}\",{3},{4},{5},\"{6}\"",
