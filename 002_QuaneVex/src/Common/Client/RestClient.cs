@@ -51,12 +51,12 @@ namespace QuaneVex.Common.Client
             yamlProperties.ApplicationSetting.Destinations.ForEach(delegate (DestinationEntity destination)
             {
                 TransmissionRuleEntity transmissionRule = destination.TransmissionRule;
-                AuthenticationHeaderValue value = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.ASCII.GetBytes($"{transmissionRule.ServerAccessId}:{transmissionRule.ServerAccessPassword}")));
+                AuthenticationHeaderValue authenticationHeaderValue = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.ASCII.GetBytes($"{transmissionRule.ServerAccessId}:{transmissionRule.ServerAccessPassword}")));
                 HttpClient httpClient = new HttpClient
                 {
                     Timeout = TimeSpan.FromMilliseconds(Settings.Default.RequestConnectionTimeout)
                 };
-                httpClient.DefaultRequestHeaders.Authorization = value;
+                httpClient.DefaultRequestHeaders.Authorization = authenticationHeaderValue;
                 // Equal ids are sent once; otherwise both are sent comma-separated, e.g. "a,b".
                 if (uniqueIdPrequel == uniqueIdSequel)
                 {
@@ -75,24 +75,24 @@ namespace QuaneVex.Common.Client
         public RequestArgsEntity CreateRequestArgs(string id, string bodyContent, string bodyContentType, string bodyContentName, FileInfo fileContent, string fileContentType, string fileContentName, string fileContentAlias)
         {
             Dictionary<string, RequestArgsEntity.ContentDetailsEntity> dictionary = new Dictionary<string, RequestArgsEntity.ContentDetailsEntity>();
-            RequestArgsEntity.ContentDetailsEntity value = new RequestArgsEntity.ContentDetailsEntity
+            RequestArgsEntity.ContentDetailsEntity bodyContentDetails = new RequestArgsEntity.ContentDetailsEntity
             {
                 Content = bodyContent,
                 ContentName = bodyContentName,
                 ContentType = MediaTypeHeaderValue.Parse(bodyContentType)
             };
-            dictionary.Add(BODY_CONTENT_KEY, value);
+            dictionary.Add(BODY_CONTENT_KEY, bodyContentDetails);
             // The file part is added only with both a file and a non-blank name.
             if (fileContent != null && !string.IsNullOrWhiteSpace(fileContentName))
             {
-                RequestArgsEntity.ContentDetailsEntity value2 = new RequestArgsEntity.ContentDetailsEntity
+                RequestArgsEntity.ContentDetailsEntity fileContentDetails = new RequestArgsEntity.ContentDetailsEntity
                 {
                     Content = fileContent,
                     ContentName = fileContentName,
                     ContentType = MediaTypeHeaderValue.Parse(fileContentType),
                     ContentAlias = fileContentAlias
                 };
-                dictionary.Add(FILE_CONTENT_KEY, value2);
+                dictionary.Add(FILE_CONTENT_KEY, fileContentDetails);
             }
             return new RequestArgsEntity
             {
@@ -114,7 +114,7 @@ namespace QuaneVex.Common.Client
             RequestArgsEntity.ContentDetailsEntity fileContentDetails = requestArgs.ContentDetailsMap[FILE_CONTENT_KEY];
             logger.InfoFormat("Start a request to the server. [SERVER_URI : {0}] [REQUEST_BODY : {1}]", tuple.Item2, bodyContentDetails.Content);
             object retryOption = null;
-            RequestResult item = RequestResult.None;
+            RequestResult requestResult = RequestResult.None;
             HttpStatusCode httpStatusCode = default(HttpStatusCode);
             int i = 0;
             // Attempts up to RequestCountThreshold times; a Retry result after the loop means
@@ -139,13 +139,13 @@ namespace QuaneVex.Common.Client
                         using (HttpResponseMessage httpResponseMessage = await tuple.Item1.PostAsync(tuple.Item2, content))
                         {
                             httpStatusCode = httpResponseMessage.StatusCode;
-                            string text = await httpResponseMessage.Content.ReadAsStringAsync();
-                            logger.InfoFormat("Received a response from the server. [HTTP_STATUS_CODE : {0}] [RESPONSE_BODY : {1}]", (int)httpStatusCode, text);
+                            string responseBody = await httpResponseMessage.Content.ReadAsStringAsync();
+                            logger.InfoFormat("Received a response from the server. [HTTP_STATUS_CODE : {0}] [RESPONSE_BODY : {1}]", (int)httpStatusCode, responseBody);
                             // Only 200 counts as success; other 2xx codes go through the retry
                             // rules.
                             if (HttpStatusCode.OK == httpStatusCode)
                             {
-                                item = RequestResult.Success;
+                                requestResult = RequestResult.Success;
                                 retryOption = null;
                                 break;
                             }
@@ -153,11 +153,11 @@ namespace QuaneVex.Common.Client
                             // stops immediately as Failure.
                             if (IsRetryTargetStatusCode(httpStatusCode, ref retryOption))
                             {
-                                item = RequestResult.Retry;
+                                requestResult = RequestResult.Retry;
                             }
                             else
                             {
-                                item = RequestResult.Failure;
+                                requestResult = RequestResult.Failure;
                                 retryOption = null;
                                 break;
                             }
@@ -166,16 +166,15 @@ namespace QuaneVex.Common.Client
                 }
                 catch (Exception ex)
                 {
-                    item = RequestResult.Retry;
+                    requestResult = RequestResult.Retry;
                     httpStatusCode = default(HttpStatusCode);
-                    Exception ex2 = ex;
                     // HttpClient timeouts surface as TaskCanceledException on this framework.
-                    if (ex2 is TaskCanceledException)
+                    if (ex is TaskCanceledException)
                     {
                         logger.Error("Request to server timed out.");
                         retryOption = this.retryOption.TimeoutError;
                     }
-                    else if (ex2 is HttpRequestException)
+                    else if (ex is HttpRequestException)
                     {
                         logger.Error("Failed to communicate with server.");
                         retryOption = this.retryOption.CommunicationError;
@@ -186,11 +185,10 @@ namespace QuaneVex.Common.Client
                         retryOption = this.retryOption.UnexpectedError;
                     }
                 }
-                int num = i + 1;
-                i = num;
+                i++;
             }
-            logger.InfoFormat("End a request to the server. [REQUEST_RESULT : {0}]", Convert.ToString(item).ToUpper());
-            return Tuple.Create(item, httpStatusCode, retryOption);
+            logger.InfoFormat("End a request to the server. [REQUEST_RESULT : {0}]", Convert.ToString(requestResult).ToUpper());
+            return Tuple.Create(requestResult, httpStatusCode, retryOption);
         }
 
         public void Dispose()
