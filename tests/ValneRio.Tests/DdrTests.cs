@@ -13,7 +13,7 @@ using Xunit;
 namespace ValneRio.Tests
 {
     /// <summary>
-    /// DDR / VCH decoding and the car-info values (issue 10): the extractors read hex logs made
+    /// DDR / VCH decoding and the car-info values: the extractors read hex logs made
     /// here, one request or response per line, as the app layer writes them to its temp folder.
     /// </summary>
     [Collection("DDR static state")]
