@@ -577,8 +577,8 @@ namespace ValneRio
                 //フォルダへの画像ファイル保存
                 for (int num = 0; num < imgFFDList[i].PVMImageFFDList.Count; num++)
                 {
-                    // Bitmaps are named by position in PVMImageFFDList: 000.bmp, 001.bmp, ...
-                    string outFile = Path.DirectorySeparatorChar + string.Format("{0:D3}.bmp", num);
+                    // Bitmaps are named by their frame number: 000.bmp, 001.bmp, ...
+                    string outFile = Path.DirectorySeparatorChar + imgFFDList[i].PVMImageFFDList[num].ImageFileName;
 
                     //イメージ向きごとに画像ファイル出力
                     if (Directory.Exists(dirImgFolders[0]))
@@ -1363,7 +1363,7 @@ namespace ValneRio
                                                     sbTmpVal.Append("55");
                                                 }
                                                 swBufMemoryImg.Write(strTmpBufLine + sbTmpVal.ToString(), Encoding.UTF8);
-                                                BufCount += strTmpBufLineLength;
+                                                BufCount += strTmpBufLineLength + headerLengthRest;
 
                                             }
                                             else
@@ -1860,8 +1860,8 @@ namespace ValneRio
                         if ("FFFE" == tempStrTimeCount)
                         {
                             // An entry whose TrgID is "FFFE" adds no PVMImageFFD. The list can
-                            // then be shorter than maxTrgImgNum, and Output numbers the bitmaps by
-                            // list position.
+                            // then be shorter than maxTrgImgNum, so each frame carries its own
+                            // number as its file name, the name its CSV row gives.
                             continue;
                         }
                         else
@@ -1880,7 +1880,7 @@ namespace ValneRio
                                 ) * 100.0 / 1000.0;
                         }
                     }
-                    bclsPVMImageFFD.Add(new PVMImageFFD(lstBmpImage[0], lstBmpImage[1], lstBmpImage[2], lstBmpImage[3], dclTimeOffset.ToString()));
+                    bclsPVMImageFFD.Add(new PVMImageFFD(lstBmpImage[0], lstBmpImage[1], lstBmpImage[2], lstBmpImage[3], dclTimeOffset.ToString()) { ImageFileName = string.Format("{0:D3}.bmp", trigImgCounter) });
                 }
 
                 string strElapsedTime = (Convert.ToUInt32(strTripCount, 16) * 100.0 / 1000.0).ToString("F1");

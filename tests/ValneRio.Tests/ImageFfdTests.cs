@@ -442,6 +442,48 @@ namespace ValneRio.Tests
             Assert.EndsWith(Resources.COLUMN_TRIGGER_KEY + ",18\r\n", images.Single().BasicInfo);
         }
 
+        [Fact]
+        public void PanoramicLegacy_ShortHeaderAndInvalidPostTriggerEntryKeepFramesInPlace()
+        {
+            // Two sets of 3 storable frames (set size 140 + 3 x 19200), start addresses 11000000
+            // and 12000000. Set 1: a header record 4 bytes short, front 0 pre / 1 trigger-point /
+            // 2 post images, post entry 1 invalid (FFFE), entry 2 trigger 18. Set 2: a whole
+            // header and one trigger-point image.
+            string readInfo = "621102" + "01" + "0000" + "8C" + new string('0', 40) + "0000E18C" + new string('0', 8)
+                + "11000000" + "12000000" + new string('0', 160) + "06" + "02" + "02" + "0000" + new string('0', 10) + "0A";
+            string entries = "FFFE" + "FFFFFFFE" + "1200" + "00000070" + new string('0', 17 * 12);
+            string header1 = "1200" + "0005" + "00000064" + "000001" + "00" + "01" + "000102" + new string('0', 18) + entries;
+            string header2 = "1200" + "0005" + "00000064" + "000001" + "00" + "01" + "000100" + new string('0', 18) + new string('0', 19 * 12) + "01";
+            string log = WriteLog("pvm02.log", "621101" + "02" + "0202020202020202", "62110301", readInfo.PadRight(306, '0'),
+                "2315" + "00" + "11FF0000" + "88", "63" + header1.Substring(0, 272),
+                "2315" + "00" + "110B0000" + "02", "63" + "0180",
+                "2315" + "00" + "110C0000" + "02", "63" + "0280",
+                "2315" + "00" + "110D0000" + "02", "63" + "0380",
+                "2315" + "00" + "12FF0000" + "8C", "63" + header2,
+                "2315" + "00" + "120B0000" + "02", "63" + "0180");
+            var images = new List<ImageFFDExtractData>();
+            PVMImageFFDExtractor.Extract(log, _dir, images, new List<ErrorImageFFDExtractData>(), new AbsoluteTimeAnalyzer());
+            string outDir = Path.Combine(_dir, "out");
+            PVMImageFFDExtractor.Output(outDir, images, new List<ErrorImageFFDExtractData>());
+
+            string area = Path.Combine(outDir, Resources.DIRNAME_PVMIMGFFD, Resources.DIRNAME_PVMIMGFFD_MEM01);
+            string front1 = Path.Combine(area, Set1, Resources.TEXT_PVMIMGFFD_FRONTWARD);
+            // The frame after the invalid entry keeps the name its CSV row gives.
+            string csv = File.ReadAllText(Path.Combine(area, Set1, string.Format(Resources.FILENAME_CSV, 1)));
+            Assert.Contains(",-,\r\n18,", csv);
+            Assert.Contains("," + string.Format(Resources.PVMIMG_FILENAME, "002") + ",", csv);
+            Assert.False(File.Exists(Path.Combine(front1, "001.bmp")));
+            using (var bmp = new Bitmap(Path.Combine(front1, "002.bmp")))
+            {
+                Assert.Equal(0x6A, bmp.GetPixel(0, 0).R);    // 0x03 bit-reversed to 0xC0, XOR 0xAA
+            }
+            // The short header still counts as a whole header slot, so set 2 starts in place.
+            using (var bmp = new Bitmap(Path.Combine(area, string.Format(Resources.DIR_NAME_SET, 2), Resources.TEXT_PVMIMGFFD_FRONTWARD, "000.bmp")))
+            {
+                Assert.Equal(0x2A, bmp.GetPixel(0, 0).R);
+            }
+        }
+
         // ---- log builders -------------------------------------------------------------------
 
         private List<ImageFFDExtractData> ExtractPksb(string trip0501, params string[] tail)

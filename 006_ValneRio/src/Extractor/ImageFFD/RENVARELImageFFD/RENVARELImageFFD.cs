@@ -217,8 +217,8 @@ namespace ValneRio.Extractor.ImageFFD.RENVARELImageFFD
             {
                 string robCodeDirectoryName = RENVARELDataTable.Instance.RoBCode.GetRoBCodeDirectoryName(errorImageFFDExtractData.RoBCode);
 
-                // All incomplete events of one code share a single error folder, so a later one
-                // overwrites files of the same name from an earlier one.
+                // AddErrorParameter gathers all incomplete events of one code into one entry, so
+                // each code has one error folder with one CSV and images numbered across them.
                 string outputRobCodeDirectoryPath = Path.Combine(outputDirectoryPath
                                                             , Properties.Resources.DIRNAME_DMCIMGFFD_CAMERA_TYPE
                                                             , robCodeDirectoryName
